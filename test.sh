@@ -3,7 +3,7 @@
 set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-dotnet build RFIDSample.slnx -v q -nologo || exit 1
+dotnet build RFIDSample.slnx -v q -nologo -clp:ErrorsOnly || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 passed=0; failed=0; rc=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
