@@ -243,6 +243,7 @@ namespace RF_WinGraphicControlLib
 			path.AddLine(rect.Right, rect.Top, rect.Right, rect.Bottom);
 			path.AddLine(rect.Right, rect.Bottom, rect.Left, rect.Bottom);
 			path.AddLine(rect.Left, rect.Bottom, rect.Left, rect.Top);
+			path.CloseFigure();
 			return path;
 		}
 		#endregion

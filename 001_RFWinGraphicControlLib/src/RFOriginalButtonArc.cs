@@ -256,6 +256,7 @@ namespace RF_WinGraphicControlLib{
 			path.AddLine(rect.Left, rect.Bottom - szArc.Height/2, rect.Left, rect.Top + szArc.Height/2);
 			path.AddArc(rect.Left, rect.Top, szArc.Width, 
 				szArc.Height, 180, 90);
+			path.CloseFigure();
 			return path;
 		}
 		#endregion

@@ -273,10 +273,10 @@ namespace RF_WinGraphicControlLib
             // between the end of one edge and the start of the next becomes the diagonal corner.
             path.AddLine(Rect.Right, Rect.Top + edgeSize.Height / 2, Rect.Right, Rect.Bottom - edgeSize.Height / 2);
             path.AddLine(Rect.Right - edgeSize.Width / 2, Rect.Bottom, Rect.Left + edgeSize.Width / 2, Rect.Bottom);
-            // The figure is not closed explicitly; filling it as a region closes the last corner
-            // back to the start of the top edge.
+            // CloseFigure below closes the last corner back to the start of the top edge.
             path.AddLine(Rect.Left, Rect.Bottom - edgeSize.Height / 2, Rect.Left, Rect.Top + edgeSize.Height / 2);
             
+            path.CloseFigure();
             return path;
         }
 
