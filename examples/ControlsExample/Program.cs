@@ -14,9 +14,9 @@ static class Program
         grid.Columns.Add("EPC", "EPC");
         grid.Rows.Add("3000E2001234");
         form.Controls.AddRange(new Control[] {
-            new RFOriginalPanel { Text = "タイトルパネル", Location = new Point(10, 10), Size = new Size(400, 40) },
+            new RFOriginalPanel { TitleText = "タイトルパネル", Location = new Point(10, 10), Size = new Size(400, 40) },
             new RFOriginalLabel { Text = "ラベル", Location = new Point(10, 60), Size = new Size(120, 24) },
-            new RFOriginalGraphicLine { Location = new Point(140, 70), Size = new Size(270, 4) },
+            new RFOriginalGraphicLine { StartColor = Color.Navy, EndColor = Color.LightBlue, Location = new Point(140, 70), Size = new Size(270, 4) },
             new RFOriginalButton { Text = "Button", Location = new Point(10, 100), Size = new Size(120, 32) },
             new RFOriginalButtonArc { Text = "Arc", Location = new Point(140, 100), Size = new Size(120, 32) },
             new RFOriginalButtonLine { Text = "Line", Location = new Point(270, 100), Size = new Size(120, 32) },

@@ -49,7 +49,7 @@ namespace Controls.Tests
         {
             using (var form = new Form())
             {
-                Control[] all = { new RFOriginalLabel { Text = "ラベル" }, new RFOriginalPanel { Text = "タイトル" }, new RFOriginalGraphicLine(), new RFOriginalDataGridView() };
+                Control[] all = { new RFOriginalLabel { Text = "ラベル" }, new RFOriginalPanel { TitleText = "タイトル" }, new RFOriginalGraphicLine(), new RFOriginalDataGridView() };
                 foreach (var c in all)
                 {
                     c.Size = new Size(120, 40);
