@@ -7,7 +7,7 @@ dotnet build RFIDSample.slnx -v q -nologo -clp:ErrorsOnly || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 passed=0; failed=0; rc=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
-  out=$(xvfb-run -a mono "$runner" "$dll" -noshadow 2>&1); r=$?
+  out=$(xvfb-run -a mono "$runner" "$dll" -noshadow -parallel none 2>&1); r=$?
   echo "$out"
   [ $r -ne 0 ] && rc=1
   line=$(echo "$out" | grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" | tail -1)
