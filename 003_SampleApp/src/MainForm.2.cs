@@ -44,7 +44,7 @@ namespace SampleApp
 				
 				ShowResult("UHF_GetInventoryParam",result);
 
-				if (result == (int)ResultCode.RESULT_OK)
+				if (result == (int)RFID_Result.OK)
 				{
                     /* --- 出力部 --- */
                     strData = "paramKind                     = " + paramKind.ToString();
@@ -270,7 +270,7 @@ namespace SampleApp
 				
 				ShowResult("UHF_GetExpandSelectParam",result);
 
-                if (result == (int)ResultCode.RESULT_OK)
+                if (result == (int)RFID_Result.OK)
 				{
                     for (n = 0; n < 7; n++)
                     {
@@ -452,7 +452,7 @@ namespace SampleApp
 				
 				ShowResult("UHF_GetAntennaParam",result);
 
-                if (result == (int)ResultCode.RESULT_OK)
+                if (result == (int)RFID_Result.OK)
 				{
                     strData = "antennaParamOpt.AntennaSwitching      = " + antennaParamOpt.AntennaSwitching.ToString();
                     OutputMessage(strData);
@@ -598,7 +598,7 @@ namespace SampleApp
 
                 ShowResult("UHF_GetTxPowerParam", result);
 
-                if (result == (int)ResultCode.RESULT_OK)
+                if (result == (int)RFID_Result.OK)
                 {
                     strData = "txpowerParamOpt.Tx_Power        = " + txpowerParamOpt.Tx_Power.ToString();
                     OutputMessage(strData);

@@ -30,96 +30,96 @@ namespace SampleApp
                     tempMsg = "frequencyParamOpt.NowFrequencyChannel          = " + frequencyParamOpt.NowFrequencyChannel.ToString();
                     OutputMessage(tempMsg);
                     tempMsg = "frequencyParamOpt.FrequencyUseChannelKounai    = ";
-                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHO)
-                         == RFID_FrequencyChannelKounai.RFID_FREQCH_CHO)
+                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch5)
+                         == RFID_FrequencyChannelKounai.Ch5)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHO).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch5).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHU)
-                         == RFID_FrequencyChannelKounai.RFID_FREQCH_CHU)
+                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch11)
+                         == RFID_FrequencyChannelKounai.Ch11)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHU).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch11).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHL)
-                         == RFID_FrequencyChannelKounai.RFID_FREQCH_CHL)
+                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch17)
+                         == RFID_FrequencyChannelKounai.Ch17)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHL).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch17).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHO2)
-                         == RFID_FrequencyChannelKounai.RFID_FREQCH_CHO2)
+                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch23)
+                         == RFID_FrequencyChannelKounai.Ch23)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHO2).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch23).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHU2)
-                         == RFID_FrequencyChannelKounai.RFID_FREQCH_CHU2)
+                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch24)
+                         == RFID_FrequencyChannelKounai.Ch24)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHU2).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch24).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHL2)
-                         == RFID_FrequencyChannelKounai.RFID_FREQCH_CHL2)
+                    if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch25)
+                         == RFID_FrequencyChannelKounai.Ch25)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHL2).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch25).ToString() + " ";
                     }
                     OutputMessage(tempMsg);
 
                     tempMsg = "frequencyParamOpt.FrequencyUseChannelTokushou  = ";
-                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT)
-                         == RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT)
+                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch26)
+                         == RFID_FrequencyChannelTokushou.Ch26)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch26).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT2)
-                         == RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT2)
+                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch27)
+                         == RFID_FrequencyChannelTokushou.Ch27)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT2).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch27).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA1)
-                         == RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA1)
+                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch28)
+                         == RFID_FrequencyChannelTokushou.Ch28)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA1).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch28).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA2)
-                         == RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA2)
+                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch29)
+                         == RFID_FrequencyChannelTokushou.Ch29)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA2).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch29).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB1)
-                         == RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB1)
+                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch30)
+                         == RFID_FrequencyChannelTokushou.Ch30)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB1).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch30).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB2)
-                         == RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB2)
+                    if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch31)
+                         == RFID_FrequencyChannelTokushou.Ch31)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB2).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch31).ToString() + " ";
                     }
                     OutputMessage(tempMsg);
 
                     tempMsg = "frequencyParamOpt.FrequencyUseChannelActive    = ";
-                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A1)
-                         == RFID_FrequencyChannelActive.RFID_FREQCH_A1)
+                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch33)
+                         == RFID_FrequencyChannelActive.Ch33)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A1).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch33).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A2)
-                         == RFID_FrequencyChannelActive.RFID_FREQCH_A2)
+                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch34)
+                         == RFID_FrequencyChannelActive.Ch34)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A2).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch34).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A3)
-                         == RFID_FrequencyChannelActive.RFID_FREQCH_A3)
+                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch35)
+                         == RFID_FrequencyChannelActive.Ch35)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A3).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch35).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A4)
-                         == RFID_FrequencyChannelActive.RFID_FREQCH_A4)
+                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch36)
+                         == RFID_FrequencyChannelActive.Ch36)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A4).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch36).ToString() + " ";
                     }
-                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A5)
-                         == RFID_FrequencyChannelActive.RFID_FREQCH_A5)
+                    if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch37)
+                         == RFID_FrequencyChannelActive.Ch37)
                     {
-                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A5).ToString() + " ";
+                        tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch37).ToString() + " ";
                     }
                     OutputMessage(tempMsg);
 
@@ -153,96 +153,96 @@ namespace SampleApp
                             tempMsg = "   frequencyParamOpt.StartFrequencyChannel        = " + frequencyParamOpt.StartFrequencyChannel.ToString();
                             OutputMessage(tempMsg);
                             tempMsg = "frequencyParamOpt.FrequencyUseChannelKounai    = ";
-                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHO)
-                                 == RFID_FrequencyChannelKounai.RFID_FREQCH_CHO)
+                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch5)
+                                 == RFID_FrequencyChannelKounai.Ch5)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHO).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch5).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHU)
-                                 == RFID_FrequencyChannelKounai.RFID_FREQCH_CHU)
+                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch11)
+                                 == RFID_FrequencyChannelKounai.Ch11)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHU).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch11).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHL)
-                                 == RFID_FrequencyChannelKounai.RFID_FREQCH_CHL)
+                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch17)
+                                 == RFID_FrequencyChannelKounai.Ch17)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHL).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch17).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHO2)
-                                 == RFID_FrequencyChannelKounai.RFID_FREQCH_CHO2)
+                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch23)
+                                 == RFID_FrequencyChannelKounai.Ch23)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHO2).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch23).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHU2)
-                                 == RFID_FrequencyChannelKounai.RFID_FREQCH_CHU2)
+                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch24)
+                                 == RFID_FrequencyChannelKounai.Ch24)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHU2).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch24).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHL2)
-                                 == RFID_FrequencyChannelKounai.RFID_FREQCH_CHL2)
+                            if ((frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch25)
+                                 == RFID_FrequencyChannelKounai.Ch25)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.RFID_FREQCH_CHL2).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelKounai & RFID_FrequencyChannelKounai.Ch25).ToString() + " ";
                             }
                             OutputMessage(tempMsg);
 
                             tempMsg = "frequencyParamOpt.FrequencyUseChannelTokushou  = ";
-                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT)
-                                 == RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT)
+                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch26)
+                                 == RFID_FrequencyChannelTokushou.Ch26)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch26).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT2)
-                                 == RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT2)
+                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch27)
+                                 == RFID_FrequencyChannelTokushou.Ch27)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_CHT2).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch27).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA1)
-                                 == RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA1)
+                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch28)
+                                 == RFID_FrequencyChannelTokushou.Ch28)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA1).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch28).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA2)
-                                 == RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA2)
+                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch29)
+                                 == RFID_FrequencyChannelTokushou.Ch29)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPA2).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch29).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB1)
-                                 == RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB1)
+                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch30)
+                                 == RFID_FrequencyChannelTokushou.Ch30)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB1).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch30).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB2)
-                                 == RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB2)
+                            if ((frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch31)
+                                 == RFID_FrequencyChannelTokushou.Ch31)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.RFID_FREQCH_SPB2).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelTokushou & RFID_FrequencyChannelTokushou.Ch31).ToString() + " ";
                             }
                             OutputMessage(tempMsg);
 
                             tempMsg = "frequencyParamOpt.FrequencyUseChannelActive    = ";
-                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A1)
-                                 == RFID_FrequencyChannelActive.RFID_FREQCH_A1)
+                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch33)
+                                 == RFID_FrequencyChannelActive.Ch33)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A1).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch33).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A2)
-                                 == RFID_FrequencyChannelActive.RFID_FREQCH_A2)
+                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch34)
+                                 == RFID_FrequencyChannelActive.Ch34)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A2).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch34).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A3)
-                                 == RFID_FrequencyChannelActive.RFID_FREQCH_A3)
+                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch35)
+                                 == RFID_FrequencyChannelActive.Ch35)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A3).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch35).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A4)
-                                 == RFID_FrequencyChannelActive.RFID_FREQCH_A4)
+                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch36)
+                                 == RFID_FrequencyChannelActive.Ch36)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A4).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch36).ToString() + " ";
                             }
-                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A5)
-                                 == RFID_FrequencyChannelActive.RFID_FREQCH_A5)
+                            if ((frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch37)
+                                 == RFID_FrequencyChannelActive.Ch37)
                             {
-                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.RFID_FREQCH_A5).ToString() + " ";
+                                tempMsg += (frequencyParamOpt.FrequencyUseChannelActive & RFID_FrequencyChannelActive.Ch37).ToString() + " ";
                             }
                             OutputMessage(tempMsg);
                             tempMsg = "/* ------------------------------------ */";
@@ -268,17 +268,17 @@ namespace SampleApp
 
         private void ItmUHF_SetFrequencyParam_CommandParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetFrequencyParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_COMMND, e);
+            ItmUHF_SetFrequencyParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, e);
         }
 
         private void ItmUHF_SetFrequencyParam_AutoReadParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetFrequencyParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_AUTOREAD, e);
+            ItmUHF_SetFrequencyParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_AUTOREAD, e);
         }
 
         private void ItmUHF_SetFrequencyParam_FlashParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetFrequencyParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_FLASH, e);
+            ItmUHF_SetFrequencyParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_FLASH, e);
         }
 
         private void ItmUHF_SetRFTAGComParamMain(UHF_ParamKind paramKind, System.EventArgs e)
@@ -374,17 +374,17 @@ namespace SampleApp
 
         private void ItmUHF_SetRFTAGComParam_CommandParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetRFTAGComParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_COMMND, e);
+            ItmUHF_SetRFTAGComParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, e);
         }
 
         private void ItmUHF_SetRFTAGComParam_AutoReadParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetRFTAGComParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_AUTOREAD, e);
+            ItmUHF_SetRFTAGComParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_AUTOREAD, e);
         }
 
         private void ItmUHF_SetRFTAGComParam_FlashParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetRFTAGComParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_FLASH, e);
+            ItmUHF_SetRFTAGComParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_FLASH, e);
         }
 
         private void ItmUHF_SetEPCParamMain(UHF_ParamKind paramKind, System.EventArgs e)
@@ -469,17 +469,17 @@ namespace SampleApp
         }
         private void ItmUHF_SetEPCParam_CommandParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetEPCParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_COMMND, e);
+            ItmUHF_SetEPCParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, e);
         }
 
         private void ItmUHF_SetEPCParam_AutoReadParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetEPCParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_AUTOREAD, e);
+            ItmUHF_SetEPCParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_AUTOREAD, e);
         }
 
         private void ItmUHF_SetEPCParam_FlashParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetEPCParamMain(UTRSDKV1PC.UHF_ParamKind.UHF_PARAMKIND_FLASH, e);
+            ItmUHF_SetEPCParamMain(UTRSDKV1PC.UHF_ParamKind.PARAM_FLASH, e);
         }
 
         private void ItmUHF_SetAccessPassword_Click(object sender, System.EventArgs e)
@@ -560,7 +560,7 @@ namespace SampleApp
             UInt32 wordPtr = 0;
             byte wordCount = 0;
             bool tidRead = false;
-            UHF_ParamKind paramKind = UHF_ParamKind.UHF_PARAMKIND_COMMND;
+            UHF_ParamKind paramKind = UHF_ParamKind.PARAM_COMMAND;
 
             string tempMsg = "";
 
@@ -636,7 +636,7 @@ namespace SampleApp
             UInt32 wordPtr = 0;
             byte wordCount = 0;
             bool tidRead = false;
-            UHF_ParamKind paramKind = UHF_ParamKind.UHF_PARAMKIND_COMMND;
+            UHF_ParamKind paramKind = UHF_ParamKind.PARAM_COMMAND;
 
             string tempMsg = "";
 
@@ -709,7 +709,7 @@ namespace SampleApp
             UInt32 wordPtr = 0;
             byte wordCount = 0;
             bool tidRead = false;
-            UHF_ParamKind paramKind = UHF_ParamKind.UHF_PARAMKIND_COMMND;
+            UHF_ParamKind paramKind = UHF_ParamKind.PARAM_COMMAND;
 
             string tempMsg = "";
 

@@ -15,7 +15,7 @@ namespace SampleApp
 	{
 		void ItmUHF_BlockWrite_Click(object sender, EventArgs e)
 		{
-			UHF_ParamKind paramKind = UHF_ParamKind.PARAM_CURRENT;
+			UHF_ParamKind paramKind = UHF_ParamKind.PARAM_COMMAND;
 			UHF_InventoryOption invOpt = default(UHF_InventoryOption);		// dummy
 			UHF_MemBank membankOpt = default(UHF_MemBank);
 			uint startWordAddr = 0;
@@ -38,10 +38,10 @@ namespace SampleApp
 						// ダイアログコントロールの初期値を作成
 						UHFDlgBlockWriteCmdParam.UHF_BlockWriteParamInfo initial = new UHFDlgBlockWriteCmdParam.UHF_BlockWriteParamInfo();
 
-						if (membankOpt == UHF_MemBank.MEMORY_TID)
-							membankOpt = UHF_MemBank.MEMORY_EPC;
+						if (membankOpt == UHF_MemBank.UHF_MEMBANK_TID)
+							membankOpt = UHF_MemBank.UHF_MEMBANK_EPC;
 						initial.MemBank = (int)membankOpt;
-						if (membankOpt == UHF_MemBank.MEMORY_EPC && startWordAddr == 0x00)
+						if (membankOpt == UHF_MemBank.UHF_MEMBANK_EPC && startWordAddr == 0x00)
 							startWordAddr = 0x02;
 						initial.WordPtr = (int)startWordAddr;
 						initial.WriteWordCount = 2;
@@ -264,7 +264,7 @@ namespace SampleApp
 
 		void ItmUHF_BlockErase_Click(object sender, EventArgs e)
 		{
-			UHF_ParamKind paramKind = UHF_ParamKind.PARAM_CURRENT;
+			UHF_ParamKind paramKind = UHF_ParamKind.PARAM_COMMAND;
 			UHF_InventoryOption invOpt = default(UHF_InventoryOption);		// dummy
 			UHF_MemBank membankOpt = default(UHF_MemBank);
 			uint startWordAddr = 0;
@@ -286,12 +286,12 @@ namespace SampleApp
 					{
 						// ダイアログコントロールの初期値を作成
 						UHFDlgBlockEraseCmdParam.UHF_BlockEraseParamInfo initial = new UHFDlgBlockEraseCmdParam.UHF_BlockEraseParamInfo();
-						if (membankOpt == UHF_MemBank.MEMORY_TID)
+						if (membankOpt == UHF_MemBank.UHF_MEMBANK_TID)
 							
-							membankOpt = UHF_MemBank.MEMORY_EPC;
+							membankOpt = UHF_MemBank.UHF_MEMBANK_EPC;
 
 						initial.MemBank = (int)membankOpt;
-						if (membankOpt == UHF_MemBank.MEMORY_EPC && startWordAddr == 0x00)
+						if (membankOpt == UHF_MemBank.UHF_MEMBANK_EPC && startWordAddr == 0x00)
 							startWordAddr = 0x02;
 						initial.WordPtr = (int)startWordAddr;
 						initial.EraseWordCount = 2;
@@ -338,7 +338,7 @@ namespace SampleApp
 
 		void ItmUHF_BlockWrite2_Click(object sender, EventArgs e)
 		{
-			UHF_ParamKind paramKind = UHF_ParamKind.PARAM_CURRENT;
+			UHF_ParamKind paramKind = UHF_ParamKind.PARAM_COMMAND;
 			UHF_InventoryOption invOpt = default(UHF_InventoryOption);		// dummy
 			UHF_MemBank membankOpt = default(UHF_MemBank);
 			uint startWordAddr = 0;
@@ -361,11 +361,11 @@ namespace SampleApp
 						// ダイアログコントロールの初期値を作成
 						UHFDlgBlockWrite2CmdParam.UHF_BlockWrite2ParamInfo initial = new UHFDlgBlockWrite2CmdParam.UHF_BlockWrite2ParamInfo();
 
-						if (membankOpt == UHF_MemBank.MEMORY_TID)
-							membankOpt = UHF_MemBank.MEMORY_EPC;
+						if (membankOpt == UHF_MemBank.UHF_MEMBANK_TID)
+							membankOpt = UHF_MemBank.UHF_MEMBANK_EPC;
 						
 						initial.MemBank = (int)membankOpt;
-						if (membankOpt == UHF_MemBank.MEMORY_EPC && startWordAddr == 0x00)
+						if (membankOpt == UHF_MemBank.UHF_MEMBANK_EPC && startWordAddr == 0x00)
 							startWordAddr = 0x02;
 						
 						initial.WordPtr = (int)startWordAddr;
@@ -438,7 +438,7 @@ namespace SampleApp
 			UHF_KillPwdLockOption killLockOpt = new UHF_KillPwdLockOption();
 			UHF_EncodeOption encodeOpt = new UHF_EncodeOption();
 
-			UHF_ParamKind paramKind = UHF_ParamKind.PARAM_CURRENT;
+			UHF_ParamKind paramKind = UHF_ParamKind.PARAM_COMMAND;
 
 			ushort wordCountReserved;
 			uint startWordAddrReserved;
@@ -469,7 +469,7 @@ namespace SampleApp
 						// ダイアログコントロールの初期値を作成
 						UHFDlgEncodeParam.UHF_EncodeParamInfo initial = new UHFDlgEncodeParam.UHF_EncodeParamInfo();
 
-						if (membankOptCurrent == UHF_MemBank.MEMORY_EPC)
+						if (membankOptCurrent == UHF_MemBank.UHF_MEMBANK_EPC)
 						{
 							initial.EPCWordPtr = startWordAddrCurrent;
 							initial.EPCWriteWordCount = (ushort)(wordCountCurrent * 2);
@@ -485,7 +485,7 @@ namespace SampleApp
 							initial.EPCWriteWordCount = 2;
 							initial.EPCWriteDataBinary = "E2800000";
 						}
-						if (membankOptCurrent == UHF_MemBank.MEMORY_USER)
+						if (membankOptCurrent == UHF_MemBank.UHF_MEMBANK_USER)
 						{
 							initial.UserWordPtr = startWordAddrCurrent;
 							initial.UserWriteWordCount = wordCountCurrent;

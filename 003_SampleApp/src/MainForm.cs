@@ -413,7 +413,7 @@ namespace SampleApp
             {
 
                 UTRSDKV1PC.UHF_AntennaParamOption antennaParam;
-                int result = m_ctrl.UHF_GetAntennaParam(UTRSDKV1PC.UHF_ParamKind.kCommand, out antennaParam);
+                int result = m_ctrl.UHF_GetAntennaParam(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, out antennaParam);
                 ShowResult("UHF_GetAntennaParam", result);
                 if (result == 0)
                 {
@@ -435,7 +435,7 @@ namespace SampleApp
                                     antennaParam.Ant2_en = true;
                                     break;
                             }
-                            result = m_ctrl.UHF_SetAntennaParam(UTRSDKV1PC.UHF_ParamKind.kCommand, antennaParam);
+                            result = m_ctrl.UHF_SetAntennaParam(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, antennaParam);
                             ShowResult("UHF_SetAntennaParam", result);
 
                         }
@@ -456,7 +456,7 @@ namespace SampleApp
                     }
 
                     UTRSDKV1PC.UHF_AntennaParamOption antennaParam_before;
-                    result = m_ctrl.UHF_GetAntennaParam(UTRSDKV1PC.UHF_ParamKind.kCommand, out antennaParam_before);
+                    result = m_ctrl.UHF_GetAntennaParam(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, out antennaParam_before);
                     ShowResult("UHF_GetAntennaParam", result);
 
                     antennaParam = new UTRSDKV1PC.UHF_AntennaParamOption();
@@ -472,7 +472,7 @@ namespace SampleApp
                             antennaParam.Ant0_en = false; antennaParam.Ant1_en = false; antennaParam.Ant2_en = true;
                             break;
                     }
-                    result = m_ctrl.UHF_SetAntennaParam(UTRSDKV1PC.UHF_ParamKind.kCommand, antennaParam);
+                    result = m_ctrl.UHF_SetAntennaParam(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, antennaParam);
                     ShowResult("UHF_SetAntennaParam", result);
 
                     UTRSDKV1PC.ActionModeOption tmpActionModeOption;
@@ -493,13 +493,13 @@ namespace SampleApp
                     byte dataLength = 0;
                     bool addrLengthUnit = false;
 
-                    result = m_ctrl.UHF_GetInventoryParam(UTRSDKV1PC.UHF_ParamKind.kCommand, ref invOption,
+                    result = m_ctrl.UHF_GetInventoryParam(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, ref invOption,
                                                           ref memBank, ref startAddr, ref dataLength, ref addrLengthUnit);
                     ShowResult("UHF_GetInventoryParam", result);
                     byte slotNum = invOption.Q;
                     invOption.Q = 4;
 
-                    result = m_ctrl.UHF_SetInventoryParam(UTRSDKV1PC.UHF_ParamKind.kCommand, invOption,
+                    result = m_ctrl.UHF_SetInventoryParam(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, invOption,
                                                           memBank, startAddr, dataLength, addrLengthUnit);
                     ShowResult("UHF_SetInventoryParam", result);
                     result = m_ctrl.SetActionMode(UTRSDKV1PC.RFID_ScanMode.kInventoryContinue, tmpActionModeOption, false);
@@ -552,11 +552,11 @@ namespace SampleApp
                     btnCommand.Focus();
 
                     invOption.Q = slotNum;
-                    result = m_ctrl.UHF_SetInventoryParam(UTRSDKV1PC.UHF_ParamKind.kCommand, invOption,
+                    result = m_ctrl.UHF_SetInventoryParam(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, invOption,
                                                           memBank, startAddr, dataLength, addrLengthUnit);
                     ShowResult("UHF_SetInventoryParam", result);
 
-                    result = m_ctrl.UHF_SetAntennaParam(UTRSDKV1PC.UHF_ParamKind.kCommand, antennaParam_before);
+                    result = m_ctrl.UHF_SetAntennaParam(UTRSDKV1PC.UHF_ParamKind.PARAM_COMMAND, antennaParam_before);
                     ShowResult("UHF_SetAntennaParam", result);
 
                 }

@@ -677,7 +677,7 @@ namespace SampleApp
         private void ItmUHFCheckAntenna_Click(object sender, System.EventArgs e)
         {
             //UHF パラメータ種別のデフォルト:0
-            var paramKind = UHF_ParamKind.CommandParam;
+            var paramKind = UHF_ParamKind.PARAM_COMMAND;
             try
             {
                 string str = "";
@@ -861,7 +861,7 @@ namespace SampleApp
             }
             else
             {
-                scanMode = RFID_ScanMode.Command;
+                scanMode = RFID_ScanMode.kCommand;
                 actionModeOption = new ActionModeOption();
             }
             ShowResult("GetActionMode", actionMode);
@@ -928,7 +928,7 @@ namespace SampleApp
                             MemBank   = (int)selectOpt.MemBank,
                             Action    = (int)selectOpt.Action,
                             Target    = (int)selectOpt.Target,
-                            Truncate  = (selectOpt.Truncate == UHF_Truncate.Enable) ? true : false,
+                            Truncate  = (selectOpt.Truncate == UHF_Truncate.TRUNCATE_ON) ? true : false,
                             S_MaskAdd = selectOpt.startMaskAdd,
                             MaskLength = selectOpt.maskLength,
                             MaskValue = ByteArrayToHexString(selectOpt.maskValue,true),
@@ -943,7 +943,7 @@ namespace SampleApp
                             selectOpt.MemBank   = (UHF_MemBank) ((byte)Form.CtrlDATA.MemBank);
                             selectOpt.Action    = (UHF_Action)  ((byte)Form.CtrlDATA.Action);
                             selectOpt.Target    = (UHF_Target)  ((byte)Form.CtrlDATA.Target);
-                            selectOpt.Truncate  = (Form.CtrlDATA.Truncate == true ) ? UHF_Truncate.Enable : UHF_Truncate.Disable;
+                            selectOpt.Truncate  = (Form.CtrlDATA.Truncate == true ) ? UHF_Truncate.TRUNCATE_ON : UHF_Truncate.TRUNCATE_OFF;
                             selectOpt.startMaskAdd = Form.CtrlDATA.S_MaskAdd;
                             selectOpt.maskLength= (byte) (Form.CtrlDATA.MaskLength);
 
@@ -1007,7 +1007,7 @@ namespace SampleApp
         /// <param name="e"></param>
         private void ItmUHF_SetSelectParam_CommandParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetSelectParamMain( UHF_ParamKind.CommandParam, e);
+            ItmUHF_SetSelectParamMain( UHF_ParamKind.PARAM_COMMAND, e);
         }
 
         /// <summary>
@@ -1017,7 +1017,7 @@ namespace SampleApp
         /// <param name="e"></param>
         private void ItmUHF_SetSelectParam_AutoReadParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetSelectParamMain( UHF_ParamKind.AutoReadParam, e);
+            ItmUHF_SetSelectParamMain( UHF_ParamKind.PARAM_AUTOREAD, e);
         }
 
 
@@ -1029,7 +1029,7 @@ namespace SampleApp
         /// <param name="e"></param>
         private void ItmUHF_SetSelectParam_FlashParam_Click(object sender, System.EventArgs e)
         {
-            ItmUHF_SetSelectParamMain( UHF_ParamKind.FlashParam, e);
+            ItmUHF_SetSelectParamMain( UHF_ParamKind.PARAM_FLASH, e);
 
         }
     }

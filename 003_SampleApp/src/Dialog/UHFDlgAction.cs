@@ -1,6 +1,5 @@
 using System.Windows.Forms;
-using RWSDK;
-using RWSDK.UHF;
+using UTRSDKV1PC;
 
 namespace SampleApp.Dialog
 {

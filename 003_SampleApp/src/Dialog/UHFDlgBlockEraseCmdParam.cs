@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using RWSDK;
-using RWSDK.UHF;
-using RFIDSample;
-using RFIDSample.DemoAppSetting;
+using UTRSDKV1PC;
 
 namespace SampleApp.Dialog
 {
@@ -20,7 +17,7 @@ namespace SampleApp.Dialog
 
             public UHF_BlockEraseParamInfo(   )
             {
-                this.MemBank = (int)MEMBANK.Enum_TMem;
+                this.MemBank = (int)UHF_MemBank.UHF_MEMBANK_TID;
                 this.WordPtr = 0;
                 this.EraseWordCount = 1;
             }
@@ -77,19 +74,19 @@ namespace SampleApp.Dialog
                 {
                     default:
                         break;
-                    case (int)MEMBANK.Enum_RMem:      //0
+                    case (int)UHF_MemBank.UHF_MEMBANK_RESERVED:      //0
                         this.Rb_MemBank00.Checked = true;
                         break;
 
-                    case (int)MEMBANK.Enum_EMem:      //1
+                    case (int)UHF_MemBank.UHF_MEMBANK_EPC:      //1
                         this.Rb_MemBank01.Checked = true;
                         break;
 
-                    case (int)MEMBANK.Enum_TMem:      //2
+                    case (int)UHF_MemBank.UHF_MEMBANK_TID:      //2
                         this.Rb_MemBank10.Checked = true;
                         break;
 
-                    case (int)MEMBANK.Enum_UMem:      //3
+                    case (int)UHF_MemBank.UHF_MEMBANK_USER:      //3
                         this.Rb_MemBank11.Checked = true;
                         break;
                 }
@@ -168,7 +165,7 @@ namespace SampleApp.Dialog
             this.TitlePanelText = "UHF_BlockEraseコマンド";
 
             this.Rb_MemBank10.Enabled = false;
-            this.MemBank = (int)MEMBANK.Enum_TMem;
+            this.MemBank = (int)UHF_MemBank.UHF_MEMBANK_TID;
             
             this.WordPtr = 0;
             this.WordCount = 1;

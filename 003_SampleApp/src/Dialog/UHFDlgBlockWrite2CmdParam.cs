@@ -19,7 +19,7 @@ namespace SampleApp.Dialog
             public UHF_BlockWrite2ParamInfo()
             {
                 //'下記はBlockWrite2コマンド送信に到達しないため、表示は規定値を行う
-                MemBank = (int)G_UTR.UVar.UHF.MemBank.TID;
+                MemBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_TID;
                 WordPtr = 0;
                 WriteWordCount = 1;
                 WriteDataBinary = "";
@@ -58,22 +58,22 @@ namespace SampleApp.Dialog
         {
             get
             {
-                int memBank = (int)G_UTR.UVar.UHF.MemBank.Reserved;
+                int memBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_RESERVED;
                 if (Rb_MemBank00.Checked == true)
                 {
-                    memBank = (int)G_UTR.UVar.UHF.MemBank.Reserved;
+                    memBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_RESERVED;
                 }
                 else if (Rb_MemBank01.Checked == true)
                 {
-                    memBank = (int)G_UTR.UVar.UHF.MemBank.EPC;
+                    memBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_EPC;
                 }
                 else if (Rb_MemBank10.Checked == true)
                 {
-                    memBank = (int)G_UTR.UVar.UHF.MemBank.TID;
+                    memBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_TID;
                 }
                 else if (Rb_MemBank11.Checked == true)
                 {
-                    memBank = (int)G_UTR.UVar.UHF.MemBank.User;
+                    memBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_USER;
                 }
 
                 return memBank;
@@ -82,16 +82,16 @@ namespace SampleApp.Dialog
             {
                 switch (value)
                 {
-                    case (int)G_UTR.UVar.UHF.MemBank.Reserved:
+                    case (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_RESERVED:
                         Rb_MemBank00.Checked = true;
                         break;
-                    case (int)G_UTR.UVar.UHF.MemBank.EPC:
+                    case (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_EPC:
                         Rb_MemBank01.Checked = true;
                         break;
-                    case (int)G_UTR.UVar.UHF.MemBank.TID:
+                    case (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_TID:
                         Rb_MemBank10.Checked = true;
                         break;
-                    case (int)G_UTR.UVar.UHF.MemBank.User:
+                    case (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_USER:
                         Rb_MemBank11.Checked = true;
                         break;
                     default:
@@ -209,7 +209,7 @@ namespace SampleApp.Dialog
             //'初期値
             Rb_MemBank10.Enabled = false;
 
-            MemBank = (int)G_UTR.UVar.UHF.MemBank.TID;
+            MemBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_TID;
             WordPtr = 0;
             WordCount = 1;
             WriteDataBinary = "";

@@ -24,28 +24,28 @@ namespace SampleApp.Dialog
             {
                 if (Rb_LEDModeSpecifiedTime.Checked)
                 {
-                    return RFID_LEDMode.LED_MODE_TIME;
+                    return RFID_LEDMode.SPECIFIED_TIME_ON;
                 }
                 else if (Rb_LEDModeBlinking.Checked)
                 {
-                    return RFID_LEDMode.LED_MODE_BLINKING;
+                    return RFID_LEDMode.LED_FLASHING;
                 }
                 else
                 {
-                    return RFID_LEDMode.LED_MODE_CONTINUOUS;
+                    return RFID_LEDMode.ALWAYS_ON_OFF;
                 }
             }
             set
             {
                 switch (value)
                 {
-                    case RFID_LEDMode.LED_MODE_TIME:
+                    case RFID_LEDMode.SPECIFIED_TIME_ON:
                         Rb_LEDModeSpecifiedTime.Checked = true;
                         break;
-                    case RFID_LEDMode.LED_MODE_BLINKING:
+                    case RFID_LEDMode.LED_FLASHING:
                         Rb_LEDModeBlinking.Checked = true;
                         break;
-                    case RFID_LEDMode.LED_MODE_CONTINUOUS:
+                    case RFID_LEDMode.ALWAYS_ON_OFF:
                         Rb_LEDModeAlways.Checked = true;
                         break;
                     default:
@@ -100,7 +100,7 @@ namespace SampleApp.Dialog
             Nud_LEDTime.Minimum = 0;
             Nud_LEDTime.Maximum = 0xFF;
 
-            LEDMode = RFID_LEDMode.LED_MODE_TIME;
+            LEDMode = RFID_LEDMode.SPECIFIED_TIME_ON;
             Lblcmt_LEDTime01.Visible = false;
             Lblcmt_LEDTime02.Visible = false;
             LEDTime = 10;

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using RF_WinGraphicControlLib;
-using UTRDMHandy.UTRDM_Handy_CS;
+using UTRSDKV1PC;
 
 namespace SampleApp.Dialog
 {

@@ -2,8 +2,7 @@ using SampleApp.Common;
 using System.Windows.Forms;
 using SampleApp;
 using RF_WinGraphicControlLib;
-using UTRSDKGlobals;
-using UTRSDK;
+using UTRSDKV1PC;
 
 namespace SampleApp.Dialog
 {
