@@ -328,10 +328,10 @@ namespace SampleApp
                         if (dlg.ShowDialog(this) == DialogResult.OK)
                         {
                             //RFタグ通信関連コマンドパラメータ設定
-                            rftagParamOpt.RSSIFilterFunc = (byte)dlg.CtrlDATA.RSSIFilterFunc;
-                            rftagParamOpt.FrequencyScanMode = (byte)dlg.CtrlDATA.FrequencyScanMode;
-                            rftagParamOpt.TargetABAutoChange = (byte)dlg.CtrlDATA.TargetABAutoChange;
-                            rftagParamOpt.RSSI = (byte)dlg.CtrlDATA.RSSI;
+                            rftagParamOpt.RSSIFilterFunc = dlg.CtrlDATA.RSSIFilterFunc;
+                            rftagParamOpt.FrequencyScanMode = dlg.CtrlDATA.FrequencyScanMode;
+                            rftagParamOpt.TargetABAutoChange = dlg.CtrlDATA.TargetABAutoChange;
+                            rftagParamOpt.RSSI = dlg.CtrlDATA.RSSI;
                             rftagParamOpt.InventoryRetryCount = (byte)dlg.CtrlDATA.InventoryRetryCount;
                             rftagParamOpt.ReadWriteRetryCount = (byte)dlg.CtrlDATA.ReadWriteRetryCount;
 
@@ -428,10 +428,10 @@ namespace SampleApp
                         if (dlg.ShowDialog(this) == DialogResult.OK)
                         {
                             //EPC関連コマンドパラメータ設定
-                            epcParamOpt.EPCBuffering = (byte)dlg.CtrlDATA.EPCBuffering;
-                            epcParamOpt.InventoryCycleResponse = (byte)dlg.CtrlDATA.InventoryCycleResponse;
-                            epcParamOpt.AntennaSwitchingResponse = (byte)dlg.CtrlDATA.AntennaSwitchingResponse;
-                            epcParamOpt.CarrierSenseRespose = (byte)dlg.CtrlDATA.CarrierSenseRespose;
+                            epcParamOpt.EPCBuffering = dlg.CtrlDATA.EPCBuffering;
+                            epcParamOpt.InventoryCycleResponse = dlg.CtrlDATA.InventoryCycleResponse;
+                            epcParamOpt.AntennaSwitchingResponse = dlg.CtrlDATA.AntennaSwitchingResponse;
+                            epcParamOpt.CarrierSenseRespose = dlg.CtrlDATA.CarrierSenseRespose;
 
                             tempMsg = "/* ------------------------------------ */";
                             OutputMessage(tempMsg);

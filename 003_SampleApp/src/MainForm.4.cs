@@ -781,5 +781,13 @@ namespace SampleApp
 			
 			ShowResult("Tx_Off", rc);		
 		}
+		
+		void itemTxOffOn_Click(object sender, EventArgs e)
+		{
+			int rc = m_ctrl.SetTransmitSignal(RFID_TransmitSignal.TRANSMIT_OFF);
+			ShowResult("Tx_Off", rc);
+			rc = m_ctrl.SetTransmitSignal(RFID_TransmitSignal.TRANSMIT_ON);
+			ShowResult("Tx_On", rc);
+		}
 	}
 }

@@ -208,6 +208,8 @@ namespace SampleApp
         }
         private void MainForm_Load(object sender, EventArgs e)
         {
+            // winmm.dll は Windows のみ(Mono では呼ばない)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             for (uint timerAccuracyNum = 1; timerAccuracyNum < 1000; timerAccuracyNum++)
             {
                 if (timeBeginPeriod(timerAccuracyNum) == TIMERR_NOERROR)

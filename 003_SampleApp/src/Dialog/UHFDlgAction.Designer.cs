@@ -71,7 +71,7 @@ namespace SampleApp.Dialog
             this.Panel_Warning.Size = new System.Drawing.Size(434, 401);
             this.Panel_Warning.TabIndex = 3;
             this.Panel_Warning.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Warning.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.SideBySide;
+            this.Panel_Warning.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Location;
             this.Panel_Warning.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // dataGridView

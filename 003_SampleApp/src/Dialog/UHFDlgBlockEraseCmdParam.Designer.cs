@@ -86,7 +86,7 @@ namespace SampleApp.Dialog
             this.Panel_Client.Size = new System.Drawing.Size(686, 111);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.SideBySide;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Location;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // Nud_WordCount

@@ -1144,7 +1144,7 @@ namespace SampleApp.Dialog
 			this.Panel_Client.Size = new System.Drawing.Size(573, 523);
 			this.Panel_Client.TabIndex = 0;
 			this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-			this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.ALIGNMENT;
+			this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Alignment;
 			this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
 			// 
 			// chk_RewriteLockTag

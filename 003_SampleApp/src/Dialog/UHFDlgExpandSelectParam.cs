@@ -1,4 +1,3 @@
-using SampleApp.Common;
 using System.Windows.Forms;
 using SampleApp;
 using RF_WinGraphicControlLib;

@@ -320,7 +320,7 @@ namespace SampleApp.Dialog
             this.Panel_Client.Size = new System.Drawing.Size(674, 161);
             this.Panel_Client.TabIndex = 0;
             this.Panel_Client.TitleTextAlignment = System.Drawing.ContentAlignment.TopLeft;
-            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.LEFT;
+            this.Panel_Client.TitleTextArrangeType = RF_WinGraphicControlLib.RFOriginalPanel.TextArrangeType.Location;
             this.Panel_Client.TitleTextLocation = new System.Drawing.Point(1, 1);
             // 
             // Lblcmt_WriteDataTitlel
