@@ -24,6 +24,10 @@ namespace SampleApp.Dialog
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.StartPosition = FormStartPosition.CenterScreen;
+            Cmb_ScanMode.Name = "Cmb_ScanMode";
+            Chk_WriteFLASH.Name = "Chk_WriteFLASH";
+            Bt_OK.Name = "Bt_OK";
+            Bt_Cancel.Name = "Bt_Cancel";
 
             Label lblMode = new Label();
             lblMode.Text = "動作モード";

@@ -22,6 +22,10 @@ namespace SampleApp.Dialog
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.StartPosition = FormStartPosition.CenterScreen;
+            Nud_BuzzerType.Name = "Nud_BuzzerType";
+            Chk_NeedResponse.Name = "Chk_NeedResponse";
+            Bt_OK.Name = "Bt_OK";
+            Bt_Cancel.Name = "Bt_Cancel";
 
             Label lblType = new Label();
             lblType.Text = "ブザー種類";

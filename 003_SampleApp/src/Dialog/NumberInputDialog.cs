@@ -22,6 +22,10 @@ namespace SampleApp.Dialog
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.StartPosition = FormStartPosition.CenterScreen;
+            Nud_Value.Name = "Nud_Value";
+            Nud_Value2.Name = "Nud_Value2";
+            Bt_OK.Name = "Bt_OK";
+            Bt_Cancel.Name = "Bt_Cancel";
 
             Label lbl = new Label();
             lbl.Text = label;

@@ -25,6 +25,13 @@ namespace SampleApp.Dialog
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.StartPosition = FormStartPosition.CenterScreen;
+            Rb_Serial.Name = "Rb_Serial";
+            Rb_LAN.Name = "Rb_LAN";
+            Nud_PortNo.Name = "Nud_PortNo";
+            Txt_IPAddress.Name = "Txt_IPAddress";
+            Nud_LanPortNo.Name = "Nud_LanPortNo";
+            Bt_OK.Name = "Bt_OK";
+            Bt_Cancel.Name = "Bt_Cancel";
 
             Rb_Serial.Text = "シリアル  COM";
             Rb_Serial.Bounds = new Rectangle(12, 12, 110, 20);
