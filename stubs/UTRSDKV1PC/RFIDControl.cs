@@ -23,7 +23,7 @@ namespace UTRSDKV1PC
 
         SerialPort serial;
         TcpClient tcp;
-        Stream link;
+        Stream link, pty;
         readonly object gate = new object();
         byte waitingFor;
         byte[] answer;
@@ -36,8 +36,16 @@ namespace UTRSDKV1PC
             try
             {
                 serial = new SerialPort("COM" + portNo, (int)baudRate);
-                serial.Open();
-                return Start(serial.BaseStream);
+                try { serial.Open(); }
+                catch (IOException)
+                {
+                    // Mono's SerialPort fails on a pty (the socat link COMn used to try the serial path
+                    // here) when it sets DTR: read and write the device as files instead
+                    serial = null;
+                    pty = new FileStream("COM" + portNo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+                    return Start(new FileStream("COM" + portNo, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1), pty);
+                }
+                return Start(serial.BaseStream, serial.BaseStream);
             }
             catch (Exception) { Close(); return false; }
         }
@@ -49,35 +57,36 @@ namespace UTRSDKV1PC
             {
                 tcp = new TcpClient();
                 tcp.Connect(ipAddress, portNo);
-                return Start(tcp.GetStream());
+                return Start(tcp.GetStream(), tcp.GetStream());
             }
             catch (Exception) { Close(); return false; }
         }
 
-        bool Start(Stream s)
+        bool Start(Stream s, Stream input)
         {
             link = s;
-            new Thread(() => Receive(s)) { IsBackground = true }.Start();
+            new Thread(() => Receive(input, s)) { IsBackground = true }.Start();
             return true;
         }
 
         public bool Close()
         {
-            bool wasOpen = link != null;
+            Stream s = link;
             link = null;
             if (serial != null) { serial.Close(); serial = null; }
+            if (pty != null) { s.Close(); pty.Close(); pty = null; }
             if (tcp != null) { tcp.Close(); tcp = null; }
-            return wasOpen;
+            return s != null;
         }
 
         public void Dispose() { Close(); }
 
-        void Receive(Stream s)
+        void Receive(Stream input, Stream s)
         {
             try
             {
                 byte[] f;
-                while ((f = Frame.ReadFrame(s)) != null)
+                while ((f = Frame.ReadFrame(input)) != null)
                 {
                     var handler = ResponseRFID;
                     if (handler != null) handler(this, Parse(f));

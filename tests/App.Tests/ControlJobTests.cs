@@ -190,9 +190,29 @@ namespace App.Tests
         }
     }
 
-    // 接続できない、応答しない相手
+    // 接続できない、応答しない相手と、シリアル(socat の pty を COM7 の名でつなぐ)
     public class LinkFailureTests
     {
+        [Fact]
+        public void SerialConnectThroughPtyLinkReadsRomVersion()
+        {
+            using (var app = new AppHarness(false))
+            using (var socat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("socat", "pty,link=COM7,raw,echo=0 tcp:127.0.0.1:" + app.Port) { UseShellExecute = false }))
+            {
+                app.Pump(() => System.IO.File.Exists("COM7"));
+                app.AnswerOK("PortConfigDialog", f =>
+                {
+                    AppHarness.Find<RadioButton>(f, "Rb_Serial").Checked = true;
+                    AppHarness.Find<NumericUpDown>(f, "Nud_PortNo").Value = 7;
+                });
+                app.Click("ItmOpen");
+                app.WaitLog("接続 OK");
+                Assert.Contains("UMP-STANDIN", app.WaitLog("[Dat] Ver:"));
+                app.Click("ItmClose");
+                socat.Kill();
+            }
+        }
+
         [Fact]
         public void ConnectWhereNothingListensLogsNg()
         {
