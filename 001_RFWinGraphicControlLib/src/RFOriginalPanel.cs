@@ -409,9 +409,9 @@ namespace RF_WinGraphicControlLib
                 panelTitleTextLocation.X,
                 panelTitleTextLocation.Y);
 
-            // Only the text brush is disposed here, after DrawString has used it.
+            // Only the text brush is disposed here, after DrawString has used it. The Graphics
+            // belongs to the paint event: transparent children paint through it after this returns.
             brush.Dispose();
-            g.Dispose();
         }
         
         /// <summary>

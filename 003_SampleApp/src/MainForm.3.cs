@@ -356,7 +356,7 @@ namespace SampleApp
                             
                             //RFタグ通信関連コマンドパラメータ書き込み
                             ret = m_ctrl.UHF_SetRFTAGComParam(paramKind, rftagParamOpt);
-                            ShowResult("UHF_SetFrequencytParam", ret);
+                            ShowResult("UHF_SetRFTAGComParam", ret);
                         }
                     }
                 }
@@ -452,7 +452,7 @@ namespace SampleApp
 
                             //EPC関連コマンドパラメータ書き込み
                             ret = m_ctrl.UHF_SetEPCParam(paramKind, epcParamOpt);
-                            ShowResult("UHF_SetFrequencytParam", ret);
+                            ShowResult("UHF_SetEPCParam", ret);
                         }
                     }
                 }

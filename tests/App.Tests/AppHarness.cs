@@ -74,6 +74,19 @@ namespace App.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
+        /// <summary>名前を挙げたコントロールの値(チェック、数値、文字)を空白区切りで並べる</summary>
+        public static string Values(Control parent, params string[] names)
+        {
+            return string.Join(" ", names.Select(n =>
+            {
+                Control c = Find<Control>(parent, n);
+                if (c is CheckBox) return ((CheckBox)c).Checked ? "1" : "0";
+                if (c is RadioButton) return ((RadioButton)c).Checked ? "1" : "0";
+                if (c is NumericUpDown) return ((NumericUpDown)c).Value.ToString();
+                return c.Text;
+            }));
+        }
+
         /// <summary>メニュー項目かボタンを名前で探して押す</summary>
         public void Click(string name)
         {
