@@ -66,7 +66,8 @@ namespace App.Tests
         {
             if (answers.Count == 0) return;
             Form open = Application.OpenForms.Cast<Form>().LastOrDefault(answers.Peek().Key);
-            if (open != null) answers.Dequeue().Value(open);
+            // Timer の Tick は入れ子にならないので、答えはメッセージとして後から動かす(答えの中で開くダイアログにも答えられる)
+            if (open != null) open.BeginInvoke(answers.Dequeue().Value, open);
         }
 
         public static T Find<T>(Control parent, string name) where T : Control

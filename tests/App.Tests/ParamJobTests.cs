@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -137,6 +138,54 @@ namespace App.Tests
             app.WaitLog("[Cmd] UHF_SetAccessPassword OK");
             Assert.Equal("1 2 3 4", shown);
             Assert.Equal(new byte[] { 0xAA, 2, 3, 0x55 }, app.Reader.AccessPassword);
+        }
+
+        [Fact]
+        public void SelectParamIsShownAndWrittenAndActionHelpListsAllEightActions()
+        {
+            app.Reader.Blocks[Select][0] = new byte[] { 1, 4, 0, 0, 0, 0, 0, 32, 16, 0x30, 0x00 };
+            string[] names = { "Rb_MemBank01", "Rb_MemBank11", "Rb_Action100", "Rb_Action011", "Rb_Target000", "Rb_Target100", "Nud_S_MaskAdd", "Nud_MaskLength", "Txt_MaskData" };
+            string action = null;
+            string[] seen = Edit("ItmUHF_SetSelectParam_CommandParam", "UHFDlgSelectParam", "UHF_SetSelectParam", names, f =>
+            {
+                app.Answer("UHFDlgAction", help =>
+                {
+                    DataGridView grid = AppHarness.Find<DataGridView>(help, "dataGridView");
+                    action = string.Join(",", grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
+                    help.DialogResult = DialogResult.OK;
+                });
+                AppHarness.Find<Button>(f, "Bt_Action").PerformClick();
+                Check(f, "Rb_MemBank11");
+                Check(f, "Rb_Action011");
+                Check(f, "Rb_Target100");
+                Set(f, "Nud_S_MaskAdd", 0x10);
+                Set(f, "Nud_MaskLength", 24);
+                AppHarness.Find<TextBox>(f, "Txt_MaskData").Text = "ABCDEF";
+            });
+            Assert.Equal("000,001,010,011,100,101,110,111", action);
+            Assert.Equal("1 0 1 0 1 0 32 16 30 00", seen[0]);
+            Assert.Equal("0 1 0 1 0 1 16 24 AB CD EF", seen[1]);
+            Assert.Equal(new byte[] { 3, 3, 4, 0, 0, 0, 0, 0x10, 24, 0xAB, 0xCD, 0xEF }, app.Reader.Blocks[Select][0]);
+        }
+
+        [Fact]
+        public void InventoryAutoReadParamIsShownAndWritten()
+        {
+            string[] names = { "Rb_Session00", "Rb_Session10", "Rb_Sel11", "Rb_TRext1", "Rb_M00", "Rb_M10", "Nud_Q", "Nud_Qmin", "Nud_Qmax", "Rb_InventoryTargetB",
+                "Rb_QAutoUse", "Rb_SelectUse", "Rb_AntiCollisionUse", "Rb_MemBank11", "Rb_MemBank10", "Nud_WordPtr", "Nud_WordCount", "ckb_TIDRead" };
+            string[] seen = Edit("ItmUHF_SetInventoryParam_AutoReadParam", "UHFDlgInventoryParam", "UHF_SetInventoryParam", names, f =>
+            {
+                foreach (string rb in new[] { "Rb_Session10", "Rb_Sel11", "Rb_TRext1", "Rb_M10", "Rb_InventoryTargetB", "Rb_QAutoNoUse", "Rb_SelectUse", "Rb_MemBank10", "ckb_TIDRead" })
+                    Check(f, rb);
+                Set(f, "Nud_Q", 5);
+                Set(f, "Nud_Qmin", 2);
+                Set(f, "Nud_Qmax", 9);
+                Set(f, "Nud_WordPtr", 2);
+                Set(f, "Nud_WordCount", 6);
+            });
+            Assert.Equal("1 0 0 0 1 0 4 0 15 0 1 0 1 1 0 0 4 0", seen[0]);
+            Assert.Equal("0 1 1 1 0 1 5 2 9 1 0 1 1 0 1 2 6 1", seen[1]);
+            Assert.Equal(new byte[] { 2, 3, 1, 2, 0, 5, 2, 9, 1, 0, 1, 1, 2, 0, 0, 0, 2, 6, 1 }, app.Reader.Blocks[Inventory][1]);
         }
     }
 }

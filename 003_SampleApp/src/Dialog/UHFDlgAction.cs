@@ -32,7 +32,7 @@ namespace SampleApp.Dialog
             dataGridView.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
             dataGridView.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
 
-            dataGridView.Rows.Add( 7 );
+            dataGridView.Rows.Add( 8 );
 
             dataGridView.ColumnHeadersHeight = 23;  
             dataGridView.RowTemplate.Height = 69;
