@@ -360,7 +360,7 @@ namespace SampleApp
                             }
 							result = 
 							m_ctrl.UHF_SetExpandSelectParam(paramKind,selectOpt,(byte)7);
-							ShowResult("UHF_SetSelectParam",result);
+							ShowResult("UHF_SetExpandSelectParam",result);
 						}//---_end(DialogResult)
 
 					}

@@ -94,6 +94,7 @@ namespace SampleApp
 			this.ItmUHF_SetExpandSelectParam = new System.Windows.Forms.ToolStripMenuItem();
 			this.ItmUHF_SetExpandSelectParam_CommandParam = new System.Windows.Forms.ToolStripMenuItem();
 			this.ItmUHF_SetExpandSelectParam_AutoReadParam = new System.Windows.Forms.ToolStripMenuItem();
+			this.ItmUHF_SetExpandSelectParam_FlashParam = new System.Windows.Forms.ToolStripMenuItem();
 			this.ItmUHF_SetAntennaParam = new System.Windows.Forms.ToolStripMenuItem();
 			this.ItmUHF_SetAntennaParam_CommandParam = new System.Windows.Forms.ToolStripMenuItem();
 			this.ItmUHF_SetAntennaParam_AutoReadParam = new System.Windows.Forms.ToolStripMenuItem();
@@ -936,7 +937,8 @@ namespace SampleApp
 			// 
 			this.ItmUHF_SetExpandSelectParam.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ItmUHF_SetExpandSelectParam_CommandParam,
-            this.ItmUHF_SetExpandSelectParam_AutoReadParam});
+            this.ItmUHF_SetExpandSelectParam_AutoReadParam,
+            this.ItmUHF_SetExpandSelectParam_FlashParam});
 			this.ItmUHF_SetExpandSelectParam.Name = "ItmUHF_SetExpandSelectParam";
 			this.ItmUHF_SetExpandSelectParam.Size = new System.Drawing.Size(361, 26);
 			this.ItmUHF_SetExpandSelectParam.Text = "UHF_Get/SetExapendSelectParam(&3)";
@@ -954,6 +956,13 @@ namespace SampleApp
 			this.ItmUHF_SetExpandSelectParam_AutoReadParam.Size = new System.Drawing.Size(306, 26);
 			this.ItmUHF_SetExpandSelectParam_AutoReadParam.Text = "自動読み取りモード用のパラメータ(&2)";
 			this.ItmUHF_SetExpandSelectParam_AutoReadParam.Click += new System.EventHandler(this.ItmUHF_SetExpandSelectParam_AutoReadParam_Click);
+			// 
+			// ItmUHF_SetExpandSelectParam_FlashParam
+			// 
+			this.ItmUHF_SetExpandSelectParam_FlashParam.Name = "ItmUHF_SetExpandSelectParam_FlashParam";
+			this.ItmUHF_SetExpandSelectParam_FlashParam.Size = new System.Drawing.Size(306, 26);
+			this.ItmUHF_SetExpandSelectParam_FlashParam.Text = "FLASHデータ(&3)";
+			this.ItmUHF_SetExpandSelectParam_FlashParam.Click += new System.EventHandler(this.ItmUHF_SetExpandSelectParam_FlashParam_Click);
 			// 
 			// ItmUHF_SetAntennaParam
 			// 

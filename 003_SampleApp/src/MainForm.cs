@@ -103,6 +103,7 @@ namespace SampleApp
         private System.Windows.Forms.ToolStripMenuItem ItmUHF_SetSelectParam_FlashParam;
         private System.Windows.Forms.ToolStripMenuItem ItmUHF_SetExpandSelectParam_CommandParam;
         private System.Windows.Forms.ToolStripMenuItem ItmUHF_SetExpandSelectParam_AutoReadParam;
+        private System.Windows.Forms.ToolStripMenuItem ItmUHF_SetExpandSelectParam_FlashParam;
         private System.Windows.Forms.ToolStripMenuItem ItmUHF_SetAntennaParam_CommandParam;
         private System.Windows.Forms.ToolStripMenuItem ItmUHF_SetAntennaParam_AutoReadParam;
         private System.Windows.Forms.ToolStripMenuItem ItmUHF_SetAntennaParam_FlashParam;

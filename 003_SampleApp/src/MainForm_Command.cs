@@ -735,7 +735,7 @@ namespace SampleApp
                             OutputMessage(str);
 
                             iResult = m_ctrl.UHF_CheckAntenna(antnum);
-                            ShowResult("UHF_SetAntennaParam", iResult);
+                            ShowResult("UHF_CheckAntenna", iResult);
                         }
                     }
 

@@ -187,5 +187,118 @@ namespace App.Tests
             Assert.Equal("0 1 1 1 0 1 5 2 9 1 0 1 1 0 1 2 6 1", seen[1]);
             Assert.Equal(new byte[] { 2, 3, 1, 2, 0, 5, 2, 9, 1, 0, 1, 1, 2, 0, 0, 0, 2, 6, 1 }, app.Reader.Blocks[Inventory][1]);
         }
+
+        [Fact]
+        public void ExpandSelectFlashParamKeepsEachTabsBlock()
+        {
+            app.Reader.Blocks[ExpandSelect][2][1 + 6 * 25 + 8] = 8;
+            app.Reader.Blocks[ExpandSelect][2][1 + 6 * 25 + 9] = 0xC0;
+            // タブの中のコントロールは名前を持たないので、ダイアログのフィールドから探す
+            Func<Form, string, Control> field = (f, name) => (Control)f.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+            string[] names = { "Rb_MemBank01_1", "Rb_MemBank11_1", "Rb_Action011_1", "Rb_Target100_1", "Nud_S_MaskAdd_1", "Nud_MaskLength_1", "Txt_MaskData_1", "Rb_MemBank10_7", "Nud_MaskLength_7", "Txt_MaskData_7" };
+            Func<Form, string> values = f => string.Join(" ", names.Select(n =>
+            {
+                Control c = field(f, n);
+                return c is RadioButton ? (((RadioButton)c).Checked ? "1" : "0") : c is NumericUpDown ? ((NumericUpDown)c).Value.ToString() : c.Text.Replace(" ", "");
+            }));
+            string before = null, after = null;
+            app.AnswerOK("UHFDlgExpandSelectParam", f =>
+            {
+                before = values(f);
+                ((RadioButton)field(f, "Rb_MemBank11_1")).Checked = true;
+                ((RadioButton)field(f, "Rb_Action011_1")).Checked = true;
+                ((RadioButton)field(f, "Rb_Target100_1")).Checked = true;
+                ((NumericUpDown)field(f, "Nud_S_MaskAdd_1")).Value = 0x20;
+                ((NumericUpDown)field(f, "Nud_MaskLength_1")).Value = 16;
+                field(f, "Txt_MaskData_1").Text = "1234";
+                ((RadioButton)field(f, "Rb_MemBank10_7")).Checked = true;
+            });
+            app.Click("ItmUHF_SetExpandSelectParam_FlashParam");
+            app.WaitLog("[Cmd] UHF_SetExpandSelectParam OK");
+            app.Answer("UHFDlgExpandSelectParam", f => { after = values(f); f.DialogResult = DialogResult.Cancel; });
+            app.Click("ItmUHF_SetExpandSelectParam_FlashParam");
+            app.Pump(() => after != null);
+
+            string zeros = string.Concat(Enumerable.Repeat("00", 15));
+            Assert.Equal("1 0 0 0 0 0 00" + zeros + " 0 8 C0" + zeros, before);
+            Assert.Equal("0 1 1 1 32 16 1234" + zeros.Substring(2) + " 1 8 C0" + zeros, after);
+            byte[] block = app.Reader.Blocks[ExpandSelect][2];
+            Assert.Equal(7, block[0]);
+            Assert.Equal(new byte[] { 3, 3, 4, 0, 0, 0, 0, 0x20, 16, 0x12, 0x34, 0 }, block.Skip(1).Take(12).ToArray());
+            Assert.Equal(new byte[] { 2, 0, 0, 0, 0, 0, 0, 0, 8, 0xC0, 0 }, block.Skip(1 + 6 * 25).Take(11).ToArray());
+        }
+
+        [Fact]
+        public void AntennaCheckReportsTheChosenAntennasConnection()
+        {
+            string shown = null;
+            app.AnswerOK("UHFDlgAntennaCheck", f =>
+            {
+                shown = AppHarness.Values(f, "Chk_SelectAntenna0", "Chk_SelectAntenna1", "Chk_SelectAntenna2");
+                Check(f, "Chk_SelectAntenna2");
+            });
+            app.Click("uHFCheckAntenna");
+            app.WaitLog("[Cmd] UHF_CheckAntenna OK");
+            Assert.Equal("0 1 0", shown);
+            // 答えのデータはアンテナ番号と接続状態(0:接続, 1:未接続)
+            app.WaitLog("[Rx ] 02000C3002020103");
+
+            app.AnswerOK("UHFDlgAntennaCheck", f => Check(f, "Chk_SelectAntenna0"));
+            app.Click("uHFCheckAntenna");
+            app.WaitLog("[Rx ] 02000C3002000003");
+        }
+
+        [Fact]
+        public void SelectMaskMistakesAreTrimmed()
+        {
+            // 範囲外のアドレスは最小値で表示し、奇数桁のマスクは最後の桁を捨て、マスク長 0 ならマスクを送らない
+            app.Reader.Blocks[Select][0] = new byte[] { 1, 0, 0, 0, 0, 1, 0, 0, 0 };
+            string shown = null;
+            app.AnswerOK("UHFDlgSelectParam", f =>
+            {
+                shown = AppHarness.Values(f, "Nud_S_MaskAdd");
+                Set(f, "Nud_MaskLength", 12);
+                AppHarness.Find<TextBox>(f, "Txt_MaskData").Text = "ABC";
+            });
+            app.Click("ItmUHF_SetSelectParam_CommandParam");
+            app.WaitLog("[Cmd] UHF_SetSelectParam OK");
+            Assert.Equal("0", shown);
+            Assert.Equal(new byte[] { 1, 0, 0, 0, 0, 0, 0, 0, 12, 0xAB, 0x00 }, app.Reader.Blocks[Select][0]);
+
+            app.AnswerOK("UHFDlgSelectParam", f => Set(f, "Nud_MaskLength", 0));
+            app.Click("ItmUHF_SetSelectParam_CommandParam");
+            app.Pump(() => app.Reader.Blocks[Select][0].Length == 9);
+            Assert.Equal(new byte[] { 1, 0, 0, 0, 0, 0, 0, 0, 0 }, app.Reader.Blocks[Select][0]);
+        }
+
+        [Fact]
+        public void InventoryQminAboveQRaisesQAndQmax()
+        {
+            app.AnswerOK("UHFDlgInventoryParam", f => Set(f, "Nud_Qmin", 6));
+            app.Click("ItmUHF_SetInventoryParam_CommandParam");
+            app.WaitLog("[Cmd] UHF_SetInventoryParam OK");
+            Assert.Equal(new byte[] { 6, 6, 15 }, app.Reader.Blocks[Inventory][0].Skip(5).Take(3).ToArray());
+        }
+    }
+
+    public class ParamNoAnswerTests
+    {
+        [Fact]
+        public void SilentReaderCancelsTheParameterWrite()
+        {
+            var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            silent.Start();
+            using (var app = new AppHarness(false))
+            {
+                app.AnswerOK("PortConfigDialog", app.Connect("127.0.0.1", ((System.Net.IPEndPoint)silent.LocalEndpoint).Port));
+                app.Click("ItmOpen");
+                app.WaitLog("[Cmd] GetRomVersion Timeout");
+                app.Click("ItmUHF_SetInventoryParam_CommandParam");
+                app.WaitLog("[Cmd] UHF_GetInventoryParam Timeout");
+                app.WaitLog("リーダライタと通信できません。");
+                app.WaitLog("UHFインベントリ処理時パラメータの書き込みをキャンセルしました。");
+            }
+            silent.Stop();
+        }
     }
 }
