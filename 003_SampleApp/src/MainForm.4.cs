@@ -411,7 +411,7 @@ namespace SampleApp
 							OutputMessage(strMsg);
 							rc = m_ctrl.UHF_BlockWrite2(membankOpt, writeContinue, startWordAddr, wordCountView, writeData);
 
-							ShowResult("UHF_BlockWrite", rc);
+							ShowResult("UHF_BlockWrite2", rc);
 						}
 					}
 				}

@@ -298,11 +298,10 @@ namespace ReaderStandIn
                     for (int bank = 0; bank < 4; bank++)
                     {
                         if (bank == 2) continue;
-                        bool rewrite = d[p] != 0;
                         int word = (int)U32(d, p + 1), n = d[p + 5];
-                        if (rewrite)
+                        if (n > 0)
                         {
-                            if (n == 0 || n % 2 != 0) return ErrParameter;
+                            if (n % 2 != 0) return ErrParameter;
                             byte e = WriteWords(t, bank, word, Tag.Slice(d, p + 6, n), n / 2);
                             if (e != ErrNone) return e;
                         }

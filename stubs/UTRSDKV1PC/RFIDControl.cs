@@ -485,8 +485,8 @@ namespace UTRSDKV1PC
             return Send(Frame.TagCommunication, Frame.Lock, LockBytes(epc, tid, user, access, kill));
         }
 
-        // encode payload: use block write, keep password, lock, then for Reserved, EPC, User: rewrite,
-        // start word (4), data length (1), data; then the lock payload
+        // encode payload: use block write, keep password, lock, then for Reserved, EPC, User: rewrite of
+        // the lock bits, start word (4), data length (1, 0 leaves the area alone), data; then the lock payload
         public int UHF_Encode(bool useBlockWriteCmd, bool keepPassword, UHF_EncodeOption option,
             ushort wordCountReserved, uint startReserved, byte[] reservedData,
             ushort wordCountEPC, uint startEPC, byte[] epcData,
@@ -503,7 +503,7 @@ namespace UTRSDKV1PC
 
         static byte[] Area(bool rewrite, ushort wordCount, uint start, byte[] data)
         {
-            int n = rewrite && data != null ? Math.Min(data.Length, wordCount * 2) : 0;
+            int n = data != null ? Math.Min(data.Length, wordCount * 2) : 0;
             var d = new byte[n];
             if (n > 0) Array.Copy(data, d, n);
             return Join(new[] { B(rewrite) }, U32(start), new[] { (byte)n }, d);

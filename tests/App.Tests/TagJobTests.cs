@@ -119,5 +119,58 @@ namespace App.Tests
             app.WaitLog("[Cmd] UHF_BlockErase OK");
             Assert.Equal(0, app.Reader.Tags[0].Banks[3][6]);
         }
+
+        [Fact]
+        public void InventoryReadButtonListsEachTagsDataAndTid()
+        {
+            app.AnswerOK("UHFDlgInventoryReadParam", f =>
+            {
+                AppHarness.Find<RadioButton>(f, "Rb_MemBank10").Checked = true;
+                Set(f, "Nud_WordPtr", 0);
+                Set(f, "Nud_WordCount", 2);
+                AppHarness.Find<CheckBox>(f, "chk_TIDRead").Checked = true;
+            });
+            app.Click("btnInventoryRead");
+            app.WaitLog("[Cmd] UHF_InventoryRead OK");
+            ListView data = app.List("lvwData");
+            app.Pump(() => data.Items.Count == 3);
+            Assert.Equal(3, data.Items.Count);
+            Assert.Equal(new[] { "E2801105", "E280110520007A3C094D0100" }, new[] { data.Items[0].SubItems[1].Text, data.Items[0].SubItems[2].Text });
+        }
+
+        [Fact]
+        public void BlockWriteAndBlockWrite2WriteTheirWords()
+        {
+            foreach (string cmd in new[] { "BlockWrite", "BlockWrite2" })
+            {
+                app.AnswerOK("UHFDlg" + cmd + "CmdParam", f =>
+                {
+                    AppHarness.Find<RadioButton>(f, "Rb_MemBank11").Checked = true;
+                    Set(f, "Nud_WordPtr", cmd == "BlockWrite" ? 4 : 6);
+                    Set(f, "Nud_WordCount", 2);
+                    AppHarness.Find<TextBox>(f, "Txt_WriteData").Text = "CAFEBABE";
+                });
+                app.Click("ItmUHF_" + cmd);
+                app.WaitLog("[Cmd] UHF_" + cmd + " OK");
+            }
+            Assert.Equal(new byte[] { 0xCA, 0xFE, 0xBA, 0xBE, 0xCA, 0xFE, 0xBA, 0xBE }, app.Reader.Tags[0].Banks[3].Skip(8).Take(8).ToArray());
+        }
+
+        [Fact]
+        public void EncodeChangesTheEpcSeenByTheNextInventory()
+        {
+            app.AnswerOK("UHFDlgEncodeParam", f =>
+            {
+                Set(f, "Nud_EPCWordPtr", 2);
+                AppHarness.Find<TextBox>(f, "Txt_EPCWriteData").Text = "ABCD1234";
+                Set(f, "Nud_EPCWordCount", 2);
+            });
+            app.Click("ItmUHF_Encode");
+            app.WaitLog("[Cmd] UHF_Encode OK");
+            app.Click("ItmUHF_Inventory");
+            ListView data = app.List("lvwData");
+            app.Pump(() => data.Items.Count == 3);
+            Assert.Equal("ABCD123400005010203040", data.Items.Cast<ListViewItem>().Select(r => r.Text).OrderBy(t => t).First().Substring(0, 22));
+        }
     }
 }
