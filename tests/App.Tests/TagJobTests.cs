@@ -172,5 +172,54 @@ namespace App.Tests
             app.Pump(() => data.Items.Count == 3);
             Assert.Equal("ABCD123400005010203040", data.Items.Cast<ListViewItem>().Select(r => r.Text).OrderBy(t => t).First().Substring(0, 22));
         }
+
+        [Fact]
+        public void BatchReadListsTagsThenRestoresAntennaAndInventorySettings()
+        {
+            app.Reader.Blocks[0x17][0][5] = 6;
+            string state = null;
+            Set(app.Form, "inventoryTimeoutNumericUpDown", 1);
+            app.Reader.Blocks[0x10][0] = new byte[] { 1, 0, 1, 1, 1 };
+            byte[] during = null;
+            app.Answer("UHFDlgInventoryContinueDMS", f =>
+            {
+                state = string.Join(",", f.Controls.Cast<Control>().Select(c => c.Text));
+                during = app.Reader.Blocks[0x10][0];
+            });
+            app.Click("btnInventoryContinueDMS");
+            Assert.Equal(3, app.List("lvwData").Items.Count);
+            Assert.Equal(new byte[] { 0, 0, 1, 0, 0 }, during);
+            Assert.Equal(new byte[] { 1, 0, 1, 1, 1 }, app.Reader.Blocks[0x10][0]);
+            Assert.Equal(6, app.Reader.Blocks[0x17][0][5]);
+            Assert.Equal(0, app.Reader.Mode);
+            Assert.True(app.Form.Controls.Find("btnInventory", true)[0].Enabled);
+            Assert.Equal("アンテナ1,読取待機中...", string.Join(",", state.Split(',').Where(t => t.StartsWith("アンテナ") || t.StartsWith("読取"))));
+        }
+
+        [Fact]
+        public void BatchReadStopEndsTheWait()
+        {
+            Set(app.Form, "inventoryTimeoutNumericUpDown", 30);
+            app.Answer("UHFDlgInventoryContinueDMS", f => app.Click("btnInventoryContinueDMSStop"));
+            DateTime start = DateTime.Now;
+            app.Click("btnInventoryContinueDMS");
+            Assert.True(DateTime.Now - start < TimeSpan.FromSeconds(10));
+            Assert.Equal(new byte[] { 0, 0, 1, 0, 0 }, app.Reader.Blocks[0x10][0]);
+            Assert.Equal(0, app.Reader.Mode);
+        }
+
+        [Fact]
+        public void SelectingARowInOneListSelectsItInTheOther()
+        {
+            app.Click("btnInventory");
+            app.Pump(() => app.List("lvwCountRssi").Items.Count == 3);
+            AppHarness.Find<TabControl>(app.Form, "tabControl1").SelectedIndex = 0;
+            app.Settle();
+            app.List("lvwData").Items[2].Selected = true;
+            Assert.True(app.List("lvwCountRssi").Items[2].Selected);
+            app.List("lvwCountRssi").Items[1].Selected = true;
+            Assert.True(app.List("lvwData").Items[1].Selected);
+            Assert.False(app.List("lvwData").Items[2].Selected);
+        }
     }
 }
