@@ -271,6 +271,8 @@ namespace SampleApp
                 while (true)
                 {
                     System.Threading.Thread.Sleep(1);
+                    // Mono ではこのスレッドから X の事象を処理すると落ちるので Windows のみ
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                     System.Windows.Forms.Application.DoEvents();
                     if (UpdateWinFormRunning == false)
                     {
@@ -449,7 +451,7 @@ namespace SampleApp
                     }
 
                     result = m_ctrl.UHF_CheckAntenna(antComboBox.SelectedIndex);
-                    ShowResult("UHF_SetAntennaParam", result);
+                    ShowResult("UHF_CheckAntenna", result);
                     if (checkAntNum == antComboBox.SelectedIndex && checkAntResult == false)
                     {
                         if (System.Windows.Forms.MessageBox.Show("アンテナを接続して [OK] ボタンを押して下さい。", "Warning", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Cancel)

@@ -45,6 +45,7 @@ namespace App.Tests
         [Fact]
         public void ExitClosesTheWindow()
         {
+            app.Settle();
             app.Click("ItmExit");
             Assert.True(app.Form.IsDisposed);
         }

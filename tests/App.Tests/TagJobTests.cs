@@ -221,5 +221,29 @@ namespace App.Tests
             Assert.True(app.List("lvwData").Items[1].Selected);
             Assert.False(app.List("lvwData").Items[2].Selected);
         }
+
+        [Fact]
+        public void WriteDataBeyondTheWordCountIsMarkedAndCutAndAnEmptyEpcIsLeftAlone()
+        {
+            System.Drawing.Color mark = System.Drawing.Color.Empty;
+            app.AnswerOK("UHFDlgBlockWriteCmdParam", f =>
+            {
+                AppHarness.Find<RadioButton>(f, "Rb_MemBank11").Checked = true;
+                Set(f, "Nud_WordPtr", 4);
+                Set(f, "Nud_WordCount", 1);
+                AppHarness.Find<TextBox>(f, "Txt_WriteData").Text = "CAFEBABE";
+                mark = AppHarness.Find<Label>(f, "Lblcmt_WriteDataTitlel").ForeColor;
+            });
+            app.Click("ItmUHF_BlockWrite");
+            app.WaitLog("[Cmd] UHF_BlockWrite OK");
+            Assert.Equal(System.Drawing.Color.Red, mark);
+            Assert.Equal(new byte[] { 0xCA, 0xFE, 0, 0 }, app.Reader.Tags[0].Banks[3].Skip(8).Take(4).ToArray());
+
+            byte[] epc = app.Reader.Tags[0].EPC;
+            app.AnswerOK("UHFDlgEncodeParam", f => AppHarness.Find<TextBox>(f, "Txt_EPCWriteData").Text = "");
+            app.Click("ItmUHF_Encode");
+            app.WaitLog("[Cmd] UHF_Encode OK");
+            Assert.Equal(epc, app.Reader.Tags[0].EPC);
+        }
     }
 }
