@@ -75,17 +75,32 @@ namespace App.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
-        /// <summary>名前を挙げたコントロールの値(チェック、数値、文字)を空白区切りで並べる</summary>
+        /// <summary>コントロールの値(チェックは 1/0、数値、それ以外は文字)</summary>
+        public static string Value(Control c)
+        {
+            if (c is CheckBox) return ((CheckBox)c).Checked ? "1" : "0";
+            if (c is RadioButton) return ((RadioButton)c).Checked ? "1" : "0";
+            if (c is NumericUpDown) return ((NumericUpDown)c).Value.ToString();
+            return c.Text;
+        }
+
+        /// <summary>名前を挙げたコントロールの値を空白区切りで並べる</summary>
         public static string Values(Control parent, params string[] names)
         {
-            return string.Join(" ", names.Select(n =>
-            {
-                Control c = Find<Control>(parent, n);
-                if (c is CheckBox) return ((CheckBox)c).Checked ? "1" : "0";
-                if (c is RadioButton) return ((RadioButton)c).Checked ? "1" : "0";
-                if (c is NumericUpDown) return ((NumericUpDown)c).Value.ToString();
-                return c.Text;
-            }));
+            return string.Join(" ", names.Select(n => Value(Find<Control>(parent, n))));
+        }
+
+        /// <summary>チェックボックスかラジオボタンを名前で探して入れる(外す)</summary>
+        public static void Check(Control parent, string name, bool on = true)
+        {
+            Control c = Find<Control>(parent, name);
+            if (c is RadioButton) ((RadioButton)c).Checked = on; else ((CheckBox)c).Checked = on;
+        }
+
+        /// <summary>数値欄を名前で探して値を入れる</summary>
+        public static void Set(Control parent, string name, decimal value)
+        {
+            Find<NumericUpDown>(parent, name).Value = value;
         }
 
         /// <summary>メニュー項目かボタンを名前で探して押す</summary>

@@ -27,17 +27,6 @@ namespace App.Tests
             return new[] { before, after };
         }
 
-        static void Check(Form f, string name, bool on = true)
-        {
-            Control c = AppHarness.Find<Control>(f, name);
-            if (c is RadioButton) ((RadioButton)c).Checked = on; else ((CheckBox)c).Checked = on;
-        }
-
-        static void Set(Form f, string name, decimal value)
-        {
-            AppHarness.Find<NumericUpDown>(f, name).Value = value;
-        }
-
         [Fact]
         public void AntennaFlashParamIsShownWrittenAndKeptOverRestart()
         {
@@ -45,10 +34,10 @@ namespace App.Tests
             string[] names = { "Rb_AntennaSwitching01", "Rb_AntennaSwitching02", "Chk_SelectAntenna0", "Chk_SelectAntenna1", "Chk_SelectAntenna2", "Rb_AntennIDOutOn" };
             string[] seen = Edit("ItmUHF_SetAntennaParam_FlashParam", "UHFDlgAntennaParam", "UHF_SetAntennaParam", names, f =>
             {
-                Check(f, "Rb_AntennaSwitching02");
-                Check(f, "Chk_SelectAntenna0");
-                Check(f, "Chk_SelectAntenna2");
-                Check(f, "Rb_AntennIDOutOff");
+                AppHarness.Check(f, "Rb_AntennaSwitching02");
+                AppHarness.Check(f, "Chk_SelectAntenna0");
+                AppHarness.Check(f, "Chk_SelectAntenna2");
+                AppHarness.Check(f, "Rb_AntennIDOutOff");
             });
             Assert.Equal("1 0 0 1 0 1", seen[0]);
             Assert.Equal("0 1 1 1 1 0", seen[1]);
@@ -64,9 +53,9 @@ namespace App.Tests
             string[] names = { "Nud_Tx_Power", "Nud_Tx_OnTime", "Nud_Tx_OffTime" };
             string[] seen = Edit("ItmUHF_SetTxPowerParam_CommandParam", "UHFDlgTxPowerParam", "UHF_SetTxPowertParam", names, f =>
             {
-                Set(f, "Nud_Tx_Power", 200);
-                Set(f, "Nud_Tx_OnTime", 1000);
-                Set(f, "Nud_Tx_OffTime", 100);
+                AppHarness.Set(f, "Nud_Tx_Power", 200);
+                AppHarness.Set(f, "Nud_Tx_OnTime", 1000);
+                AppHarness.Set(f, "Nud_Tx_OffTime", 100);
             });
             Assert.Equal("240 4000 50", seen[0]);
             Assert.Equal("200 1000 100", seen[1]);
@@ -79,10 +68,10 @@ namespace App.Tests
             string[] names = { "Nud_StartFrequencyChannel", "Cb_FrequencyCh5", "Cb_FrequencyCh26", "Cb_FrequencyCh32", "Cb_FrequencyCh33" };
             string[] seen = Edit("ItmUHF_SetFrequencyParam_AutoReadParam", "UHFDlgFrequencyParam", "UHF_SetFrequencytParam", names, f =>
             {
-                Set(f, "Nud_StartFrequencyChannel", 30);
-                Check(f, "Cb_FrequencyCh5");
-                Check(f, "Cb_FrequencyCh26", false);
-                Check(f, "Cb_FrequencyCh33");
+                AppHarness.Set(f, "Nud_StartFrequencyChannel", 30);
+                AppHarness.Check(f, "Cb_FrequencyCh5");
+                AppHarness.Check(f, "Cb_FrequencyCh26", false);
+                AppHarness.Check(f, "Cb_FrequencyCh33");
             });
             Assert.Equal("26 0 1 1 0", seen[0]);
             Assert.Equal("30 1 0 1 1", seen[1]);
@@ -95,12 +84,12 @@ namespace App.Tests
             string[] names = { "Rb_RSSIFilterFuncUse", "Rb_FrequencyHopping", "Rb_CarrierSensePriority", "Rb_TargetABUse", "Nud_RSSI", "Nud_InventoryRetryCount", "Nud_ReadWriteRetryCount" };
             string[] seen = Edit("ItmUHF_SetRFTAGComParam_FlashParam", "UHFDlgRFTAGComParam", "UHF_SetRFTAGComParam", names, f =>
             {
-                Check(f, "Rb_RSSIFilterFuncUse");
-                Check(f, "Rb_CarrierSensePriority");
-                Check(f, "Rb_TargetABUse");
-                Set(f, "Nud_RSSI", -70);
-                Set(f, "Nud_InventoryRetryCount", 3);
-                Set(f, "Nud_ReadWriteRetryCount", 5);
+                AppHarness.Check(f, "Rb_RSSIFilterFuncUse");
+                AppHarness.Check(f, "Rb_CarrierSensePriority");
+                AppHarness.Check(f, "Rb_TargetABUse");
+                AppHarness.Set(f, "Nud_RSSI", -70);
+                AppHarness.Set(f, "Nud_InventoryRetryCount", 3);
+                AppHarness.Set(f, "Nud_ReadWriteRetryCount", 5);
             });
             Assert.Equal("0 1 0 0 -60 0 0", seen[0]);
             Assert.Equal("1 0 1 1 -70 3 5", seen[1]);
@@ -114,9 +103,9 @@ namespace App.Tests
             string[] names = { "Rb_EPCBufferingUse", "Rb_InventoryCycleResponseUse", "Rb_AntennaSwitchingResponseUse", "Rb_CarrierSenseResposeUse" };
             string[] seen = Edit("ItmUHF_SetEPCParam_CommandParam", "UHFDlgEPCParam", "UHF_SetEPCParam", names, f =>
             {
-                Check(f, "Rb_EPCBufferingUse");
-                Check(f, "Rb_InventoryCycleResponseNoUse");
-                Check(f, "Rb_CarrierSenseResposeUse");
+                AppHarness.Check(f, "Rb_EPCBufferingUse");
+                AppHarness.Check(f, "Rb_InventoryCycleResponseNoUse");
+                AppHarness.Check(f, "Rb_CarrierSenseResposeUse");
             });
             Assert.Equal("0 1 0 0", seen[0]);
             Assert.Equal("1 0 0 1", seen[1]);
@@ -131,8 +120,8 @@ namespace App.Tests
             app.AnswerOK("UHFDlgAccessParam", f =>
             {
                 shown = AppHarness.Values(f, names);
-                Set(f, "Nud_PSW04", 0xAA);
-                Set(f, "Nud_PSW01", 0x55);
+                AppHarness.Set(f, "Nud_PSW04", 0xAA);
+                AppHarness.Set(f, "Nud_PSW01", 0x55);
             });
             app.Click("ItmUHF_SetAccessPassword");
             app.WaitLog("[Cmd] UHF_SetAccessPassword OK");
@@ -155,11 +144,11 @@ namespace App.Tests
                     help.DialogResult = DialogResult.OK;
                 });
                 AppHarness.Find<Button>(f, "Bt_Action").PerformClick();
-                Check(f, "Rb_MemBank11");
-                Check(f, "Rb_Action011");
-                Check(f, "Rb_Target100");
-                Set(f, "Nud_S_MaskAdd", 0x10);
-                Set(f, "Nud_MaskLength", 24);
+                AppHarness.Check(f, "Rb_MemBank11");
+                AppHarness.Check(f, "Rb_Action011");
+                AppHarness.Check(f, "Rb_Target100");
+                AppHarness.Set(f, "Nud_S_MaskAdd", 0x10);
+                AppHarness.Set(f, "Nud_MaskLength", 24);
                 AppHarness.Find<TextBox>(f, "Txt_MaskData").Text = "ABCDEF";
             });
             Assert.Equal("000,001,010,011,100,101,110,111", action);
@@ -176,12 +165,12 @@ namespace App.Tests
             string[] seen = Edit("ItmUHF_SetInventoryParam_AutoReadParam", "UHFDlgInventoryParam", "UHF_SetInventoryParam", names, f =>
             {
                 foreach (string rb in new[] { "Rb_Session10", "Rb_Sel11", "Rb_TRext1", "Rb_M10", "Rb_InventoryTargetB", "Rb_QAutoNoUse", "Rb_SelectUse", "Rb_MemBank10", "ckb_TIDRead" })
-                    Check(f, rb);
-                Set(f, "Nud_Q", 5);
-                Set(f, "Nud_Qmin", 2);
-                Set(f, "Nud_Qmax", 9);
-                Set(f, "Nud_WordPtr", 2);
-                Set(f, "Nud_WordCount", 6);
+                    AppHarness.Check(f, rb);
+                AppHarness.Set(f, "Nud_Q", 5);
+                AppHarness.Set(f, "Nud_Qmin", 2);
+                AppHarness.Set(f, "Nud_Qmax", 9);
+                AppHarness.Set(f, "Nud_WordPtr", 2);
+                AppHarness.Set(f, "Nud_WordCount", 6);
             });
             Assert.Equal("1 0 0 0 1 0 4 0 15 0 1 0 1 1 0 0 4 0", seen[0]);
             Assert.Equal("0 1 1 1 0 1 5 2 9 1 0 1 1 0 1 2 6 1", seen[1]);
@@ -196,11 +185,7 @@ namespace App.Tests
             // タブの中のコントロールは名前を持たないので、ダイアログのフィールドから探す
             Func<Form, string, Control> field = (f, name) => (Control)f.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
             string[] names = { "Rb_MemBank01_1", "Rb_MemBank11_1", "Rb_Action011_1", "Rb_Target100_1", "Nud_S_MaskAdd_1", "Nud_MaskLength_1", "Txt_MaskData_1", "Rb_MemBank10_7", "Nud_MaskLength_7", "Txt_MaskData_7" };
-            Func<Form, string> values = f => string.Join(" ", names.Select(n =>
-            {
-                Control c = field(f, n);
-                return c is RadioButton ? (((RadioButton)c).Checked ? "1" : "0") : c is NumericUpDown ? ((NumericUpDown)c).Value.ToString() : c.Text.Replace(" ", "");
-            }));
+            Func<Form, string> values = f => string.Join(" ", names.Select(n => AppHarness.Value(field(f, n)).Replace(" ", "")));
             string before = null, after = null;
             app.AnswerOK("UHFDlgExpandSelectParam", f =>
             {
@@ -235,7 +220,7 @@ namespace App.Tests
             app.AnswerOK("UHFDlgAntennaCheck", f =>
             {
                 shown = AppHarness.Values(f, "Chk_SelectAntenna0", "Chk_SelectAntenna1", "Chk_SelectAntenna2");
-                Check(f, "Chk_SelectAntenna2");
+                AppHarness.Check(f, "Chk_SelectAntenna2");
             });
             app.Click("uHFCheckAntenna");
             app.WaitLog("[Cmd] UHF_CheckAntenna OK");
@@ -243,7 +228,7 @@ namespace App.Tests
             // 答えのデータはアンテナ番号と接続状態(0:接続, 1:未接続)
             app.WaitLog("[Rx ] 02000C3002020103");
 
-            app.AnswerOK("UHFDlgAntennaCheck", f => Check(f, "Chk_SelectAntenna0"));
+            app.AnswerOK("UHFDlgAntennaCheck", f => AppHarness.Check(f, "Chk_SelectAntenna0"));
             app.Click("uHFCheckAntenna");
             app.WaitLog("[Rx ] 02000C3002000003");
         }
@@ -257,7 +242,7 @@ namespace App.Tests
             app.AnswerOK("UHFDlgSelectParam", f =>
             {
                 shown = AppHarness.Values(f, "Nud_S_MaskAdd");
-                Set(f, "Nud_MaskLength", 12);
+                AppHarness.Set(f, "Nud_MaskLength", 12);
                 AppHarness.Find<TextBox>(f, "Txt_MaskData").Text = "ABC";
             });
             app.Click("ItmUHF_SetSelectParam_CommandParam");
@@ -265,7 +250,7 @@ namespace App.Tests
             Assert.Equal("0", shown);
             Assert.Equal(new byte[] { 1, 0, 0, 0, 0, 0, 0, 0, 12, 0xAB, 0x00 }, app.Reader.Blocks[Select][0]);
 
-            app.AnswerOK("UHFDlgSelectParam", f => Set(f, "Nud_MaskLength", 0));
+            app.AnswerOK("UHFDlgSelectParam", f => AppHarness.Set(f, "Nud_MaskLength", 0));
             app.Click("ItmUHF_SetSelectParam_CommandParam");
             app.Pump(() => app.Reader.Blocks[Select][0].Length == 9);
             Assert.Equal(new byte[] { 1, 0, 0, 0, 0, 0, 0, 0, 0 }, app.Reader.Blocks[Select][0]);
@@ -274,7 +259,7 @@ namespace App.Tests
         [Fact]
         public void InventoryQminAboveQRaisesQAndQmax()
         {
-            app.AnswerOK("UHFDlgInventoryParam", f => Set(f, "Nud_Qmin", 6));
+            app.AnswerOK("UHFDlgInventoryParam", f => AppHarness.Set(f, "Nud_Qmin", 6));
             app.Click("ItmUHF_SetInventoryParam_CommandParam");
             app.WaitLog("[Cmd] UHF_SetInventoryParam OK");
             Assert.Equal(new byte[] { 6, 6, 15 }, app.Reader.Blocks[Inventory][0].Skip(5).Take(3).ToArray());

@@ -12,18 +12,13 @@ namespace App.Tests
 
         public void Dispose() { app.Dispose(); }
 
-        static void Set(Form f, string name, decimal value)
-        {
-            AppHarness.Find<NumericUpDown>(f, name).Value = value;
-        }
-
         void Read(int bank, int ptr, int count)
         {
             app.AnswerOK("UHFDlgReadCmdParam", f =>
             {
-                AppHarness.Find<RadioButton>(f, "Rb_MemBank" + Convert.ToString(bank, 2).PadLeft(2, '0')).Checked = true;
-                Set(f, "Nud_WordPtr", ptr);
-                Set(f, "Nud_WordCount", count);
+                AppHarness.Check(f, "Rb_MemBank" + Convert.ToString(bank, 2).PadLeft(2, '0'));
+                AppHarness.Set(f, "Nud_WordPtr", ptr);
+                AppHarness.Set(f, "Nud_WordCount", count);
             });
             app.Click("ItmUHF_Read");
         }
@@ -43,8 +38,8 @@ namespace App.Tests
         {
             app.AnswerOK("UHFDlgWriteCmdParam", f =>
             {
-                AppHarness.Find<RadioButton>(f, "Rb_MemBank11").Checked = true;
-                Set(f, "Nud_WordPtr", 2);
+                AppHarness.Check(f, "Rb_MemBank11");
+                AppHarness.Set(f, "Nud_WordPtr", 2);
                 AppHarness.Find<TextBox>(f, "Txt_WriteData").Text = "1234ABCD";
             });
             app.Click("ItmUHF_Write");
@@ -59,8 +54,8 @@ namespace App.Tests
         {
             app.AnswerOK("UHFDlgWriteCmdParam", f =>
             {
-                AppHarness.Find<RadioButton>(f, "Rb_MemBank" + Convert.ToString(bank, 2).PadLeft(2, '0')).Checked = true;
-                Set(f, "Nud_WordPtr", ptr);
+                AppHarness.Check(f, "Rb_MemBank" + Convert.ToString(bank, 2).PadLeft(2, '0'));
+                AppHarness.Set(f, "Nud_WordPtr", ptr);
                 AppHarness.Find<TextBox>(f, "Txt_WriteData").Text = data;
             });
             app.Click("ItmUHF_Write");
@@ -71,8 +66,8 @@ namespace App.Tests
         {
             app.AnswerOK("UHFDlgLockParam", f =>
             {
-                AppHarness.Find<CheckBox>(f, "Cb_User_PWMask").Checked = true;
-                AppHarness.Find<CheckBox>(f, "Cb_User_PWAction").Checked = true;
+                AppHarness.Check(f, "Cb_User_PWMask");
+                AppHarness.Check(f, "Cb_User_PWAction");
             });
             app.Click("ItmUHF_Lock");
             app.WaitLog("[Cmd] UHF_Lock OK");
@@ -92,10 +87,10 @@ namespace App.Tests
             app.WaitLog("[Cmd] UHF_Kill NACK");
             app.AnswerOK("UHFDlgKillParam", f =>
             {
-                Set(f, "Nud_PSW04", 0x11);
-                Set(f, "Nud_PSW03", 0x22);
-                Set(f, "Nud_PSW02", 0x33);
-                Set(f, "Nud_PSW01", 0x40);
+                AppHarness.Set(f, "Nud_PSW04", 0x11);
+                AppHarness.Set(f, "Nud_PSW03", 0x22);
+                AppHarness.Set(f, "Nud_PSW02", 0x33);
+                AppHarness.Set(f, "Nud_PSW01", 0x40);
             });
             app.Answer("MessageBoxForm", f => f.DialogResult = DialogResult.OK);
             app.Click("ItmUHF_KIll");
@@ -111,9 +106,9 @@ namespace App.Tests
             app.Reader.Tags[0].Banks[3][6] = 0x77;
             app.AnswerOK("UHFDlgBlockEraseCmdParam", f =>
             {
-                AppHarness.Find<RadioButton>(f, "Rb_MemBank11").Checked = true;
-                Set(f, "Nud_WordPtr", 2);
-                Set(f, "Nud_WordCount", 2);
+                AppHarness.Check(f, "Rb_MemBank11");
+                AppHarness.Set(f, "Nud_WordPtr", 2);
+                AppHarness.Set(f, "Nud_WordCount", 2);
             });
             app.Click("ItmUHF_BlockErase");
             app.WaitLog("[Cmd] UHF_BlockErase OK");
@@ -125,10 +120,10 @@ namespace App.Tests
         {
             app.AnswerOK("UHFDlgInventoryReadParam", f =>
             {
-                AppHarness.Find<RadioButton>(f, "Rb_MemBank10").Checked = true;
-                Set(f, "Nud_WordPtr", 0);
-                Set(f, "Nud_WordCount", 2);
-                AppHarness.Find<CheckBox>(f, "chk_TIDRead").Checked = true;
+                AppHarness.Check(f, "Rb_MemBank10");
+                AppHarness.Set(f, "Nud_WordPtr", 0);
+                AppHarness.Set(f, "Nud_WordCount", 2);
+                AppHarness.Check(f, "chk_TIDRead");
             });
             app.Click("btnInventoryRead");
             app.WaitLog("[Cmd] UHF_InventoryRead OK");
@@ -145,9 +140,9 @@ namespace App.Tests
             {
                 app.AnswerOK("UHFDlg" + cmd + "CmdParam", f =>
                 {
-                    AppHarness.Find<RadioButton>(f, "Rb_MemBank11").Checked = true;
-                    Set(f, "Nud_WordPtr", cmd == "BlockWrite" ? 4 : 6);
-                    Set(f, "Nud_WordCount", 2);
+                    AppHarness.Check(f, "Rb_MemBank11");
+                    AppHarness.Set(f, "Nud_WordPtr", cmd == "BlockWrite" ? 4 : 6);
+                    AppHarness.Set(f, "Nud_WordCount", 2);
                     AppHarness.Find<TextBox>(f, "Txt_WriteData").Text = "CAFEBABE";
                 });
                 app.Click("ItmUHF_" + cmd);
@@ -161,9 +156,9 @@ namespace App.Tests
         {
             app.AnswerOK("UHFDlgEncodeParam", f =>
             {
-                Set(f, "Nud_EPCWordPtr", 2);
+                AppHarness.Set(f, "Nud_EPCWordPtr", 2);
                 AppHarness.Find<TextBox>(f, "Txt_EPCWriteData").Text = "ABCD1234";
-                Set(f, "Nud_EPCWordCount", 2);
+                AppHarness.Set(f, "Nud_EPCWordCount", 2);
             });
             app.Click("ItmUHF_Encode");
             app.WaitLog("[Cmd] UHF_Encode OK");
@@ -178,7 +173,7 @@ namespace App.Tests
         {
             app.Reader.Blocks[0x17][0][5] = 6;
             string state = null;
-            Set(app.Form, "inventoryTimeoutNumericUpDown", 1);
+            AppHarness.Set(app.Form, "inventoryTimeoutNumericUpDown", 1);
             app.Reader.Blocks[0x10][0] = new byte[] { 1, 0, 1, 1, 1 };
             byte[] during = null;
             app.Answer("UHFDlgInventoryContinueDMS", f =>
@@ -199,7 +194,7 @@ namespace App.Tests
         [Fact]
         public void BatchReadStopEndsTheWait()
         {
-            Set(app.Form, "inventoryTimeoutNumericUpDown", 30);
+            AppHarness.Set(app.Form, "inventoryTimeoutNumericUpDown", 30);
             app.Answer("UHFDlgInventoryContinueDMS", f => app.Click("btnInventoryContinueDMSStop"));
             DateTime start = DateTime.Now;
             app.Click("btnInventoryContinueDMS");
@@ -228,9 +223,9 @@ namespace App.Tests
             System.Drawing.Color mark = System.Drawing.Color.Empty;
             app.AnswerOK("UHFDlgBlockWriteCmdParam", f =>
             {
-                AppHarness.Find<RadioButton>(f, "Rb_MemBank11").Checked = true;
-                Set(f, "Nud_WordPtr", 4);
-                Set(f, "Nud_WordCount", 1);
+                AppHarness.Check(f, "Rb_MemBank11");
+                AppHarness.Set(f, "Nud_WordPtr", 4);
+                AppHarness.Set(f, "Nud_WordCount", 1);
                 AppHarness.Find<TextBox>(f, "Txt_WriteData").Text = "CAFEBABE";
                 mark = AppHarness.Find<Label>(f, "Lblcmt_WriteDataTitlel").ForeColor;
             });
