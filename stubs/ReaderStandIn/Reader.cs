@@ -126,9 +126,9 @@ namespace ReaderStandIn
                 case Frame.ReadFLASH: answer = new[] { Flash[d[0]] }; return ErrNone;
                 case Frame.WriteFLASH: Flash[d[0]] = d[1]; return ErrNone;
                 case Frame.Buzzer:
-                    if (d[0] > 7) return ErrParameter;
+                    if (d[0] > 8 && d[0] != 0xFF) return ErrParameter;
                     return d[1] == 0 ? (byte)0xFF : ErrNone;
-                case Frame.LEDBuzzer: return d[1] > 3 || d[3] > 7 ? ErrParameter : ErrNone;
+                case Frame.LEDBuzzer: return d[1] > 3 || (d[3] > 8 && d[3] != 0xFF) ? ErrParameter : ErrNone;
                 case Frame.TransmitSignal:
                     if (d[0] > 1) return ErrParameter;
                     Carrier = d[0] == 1;

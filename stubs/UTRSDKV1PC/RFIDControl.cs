@@ -131,7 +131,7 @@ namespace UTRSDKV1PC
                     }
                     break;
                 case Frame.TagCommunication:
-                    if (d.Length > 0) e.MemBankData = d;
+                    if (f[3] == Frame.ACK && d.Length > 0) e.MemBankData = d;
                     break;
                 default:
                     if (d.Length > 0) e.BinaryData = d;

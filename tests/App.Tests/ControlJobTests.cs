@@ -60,9 +60,9 @@ namespace App.Tests
         [Fact]
         public void BuzzerLogsOkAndOutOfRangeTypeLogsNack()
         {
-            app.AnswerOK("CallBuzzerDialog", f => AppHarness.Find<NumericUpDown>(f, "Nud_BuzzerType").Value = 2);
+            app.AnswerOK("CallBuzzerDialog", f => AppHarness.Find<NumericUpDown>(f, "Nud_BuzzerType").Value = 8);
             app.Click("ItmCallBuzzer");
-            app.WaitLog("buzzertype   = 0x02 (ピッピー)");
+            app.WaitLog("buzzertype   = 0x08 (ピッピッピッピッ)");
             app.WaitLog("[Cmd] CallBuzzer OK");
 
             app.AnswerOK("CallBuzzerDialog", f => AppHarness.Find<NumericUpDown>(f, "Nud_BuzzerType").Value = 9);
@@ -73,7 +73,11 @@ namespace App.Tests
         [Fact]
         public void LedAndBuzzerLogsOk()
         {
-            app.AnswerOK("CallLEDBuzzerDialog", f => ((ComboBox)f.Controls.Find("comboBox1", true)[0]).SelectedIndex = 1);
+            app.AnswerOK("CallLEDBuzzerDialog", f =>
+            {
+                ((ComboBox)f.Controls.Find("comboBox1", true)[0]).SelectedIndex = 1;
+                AppHarness.Find<NumericUpDown>(f, "Nud_BuzzerType").Value = 255;
+            });
             app.Click("ItmCallLEDBuzzer");
             app.WaitLog("mode         = LED_FLASHING");
             app.WaitLog("[Cmd] CallLEDBuzzer OK");

@@ -48,6 +48,11 @@ namespace App.Tests
             Read(3, 2, 2);
             app.WaitLog("[Cmd] UHF_Read OK");
             Assert.Contains("1234ABCD", app.WaitLog("[Dat] MemBankData:").Replace(" ", ""));
+            app.Click("ItmClear");
+            Read(3, 200, 2);
+            app.WaitLog("[Cmd] UHF_Read NACK");
+            app.Settle();
+            Assert.DoesNotContain(app.Log, l => l.Contains("MemBankData"));
         }
 
         void Write(int bank, int ptr, string data)
