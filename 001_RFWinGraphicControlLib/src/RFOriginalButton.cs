@@ -383,9 +383,12 @@ namespace RF_WinGraphicControlLib
 			// グラデーションをして、
 			LinearGradientBrush brush2 = new LinearGradientBrush(rect,Color.FromArgb(128,colorGradient),Color.FromArgb(0,colorGradient),LinearGradientMode.Vertical);
 			// The one-pixel inset leaves a thin ring of the solid colorBack around the sheen.
-			Region region2 = new Region(GetButtonRegionPath(-1,0));
+			GraphicsPath path2 = GetButtonRegionPath(-1,0);
+			Region region2 = new Region(path2);
 			g.FillRegion(brush2,region2);
 			brush2.Dispose();
+			region2.Dispose();
+			path2.Dispose();
 			// ==============================================
 		}
 
