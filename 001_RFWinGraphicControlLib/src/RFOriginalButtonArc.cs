@@ -86,7 +86,7 @@ namespace RF_WinGraphicControlLib{
 		/// </summary>
 		[Category("表示"),
 		Description("フォーカス取得時にBackColorを変更します。"),
-		DefaultValue("false")]
+		DefaultValue(false)]
 		public bool UpdateFocusColor{
 			get{
 				return ProUpdateFocusColor;
@@ -397,8 +397,11 @@ namespace RF_WinGraphicControlLib{
 			// グラデーションをして、
 			LinearGradientBrush brush2 = new LinearGradientBrush(rect,Color.FromArgb(128,colorGradient),Color.FromArgb(0,colorGradient),LinearGradientMode.Vertical);
 			// The one-pixel inset leaves a thin rim of the solid colorBack around the sheen.
-			Region region2 = new Region(GetButtonRegionPath(-1,0));
+			GraphicsPath path2 = GetButtonRegionPath(-1,0);
+			Region region2 = new Region(path2);
 			g.FillRegion(brush2,region2);
+			region2.Dispose();
+			path2.Dispose();
 			brush2.Dispose();
 			// ==============================================
 		}
