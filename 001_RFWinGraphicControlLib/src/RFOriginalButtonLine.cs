@@ -449,9 +449,12 @@ namespace RF_WinGraphicControlLib
             // The gradient runs top to bottom, from alpha 128 to alpha 0 of colorGradient, across
             // the full client height. It is clipped to an outline shrunk by 1 pixel on every side,
             // so a one-pixel rim of the plain fill stays visible around it.
-            Region lgRegion = new Region(GetButtonRegionPath(-1, 0));
+            GraphicsPath lgPath = GetButtonRegionPath(-1, 0);
+            Region lgRegion = new Region(lgPath);
             g.FillRegion(lgBrush, lgRegion);
             lgBrush.Dispose();
+            lgRegion.Dispose();
+            lgPath.Dispose();
         }
         
         /// <summary>
