@@ -125,10 +125,9 @@ namespace RF_WinGraphicControlLib
             }
 
             //パネルのグラデーションを描画
-            brush = new LinearGradientBrush(g.VisibleClipBounds, panelStartColor, panelEndColor, LinearGradientMode.Horizontal);
-            // The brush spans g.VisibleClipBounds rather than the client rectangle, so the colour
-            // ramp is laid out across the area being repainted, while the fill covers the whole
-            // client area.
+            brush = new LinearGradientBrush(rect, panelStartColor, panelEndColor, LinearGradientMode.Horizontal);
+            // The brush spans the client rectangle, so the colour ramp is laid out across the
+            // whole control, matching the fill that covers the whole client area.
             g.FillRectangle(brush, rect);
 
             //パネル描画範囲の大きさ縮小
@@ -140,15 +139,14 @@ namespace RF_WinGraphicControlLib
             // Worked numbers for a 100×4 control: rect becomes (0,0,99,3), the white outline uses
             // (-1,-1,101,5), and the BackColor outline uses (-2,-2,103,7). A one-pixel pen covers
             // X through X+Width, so the outlines run from -1 to 100 and from -2 to 101.
-            g.DrawRectangle(new Pen(Color.White, 1), rect);
+            using (Pen whitePen = new Pen(Color.White, 1)) g.DrawRectangle(whitePen, rect);
 
             //パネルの周囲線をパネルの色で描画
             rect.Inflate(1, 1);
-            g.DrawRectangle(new Pen(this.BackColor, 1), rect);
+            using (Pen backPen = new Pen(this.BackColor, 1)) g.DrawRectangle(backPen, rect);
 
             // The gradient brush is released once both outlines are drawn.
             brush.Dispose();
-            g.Dispose();
         }
         #endregion
 
