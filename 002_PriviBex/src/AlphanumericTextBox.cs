@@ -203,6 +203,8 @@ namespace PriviBex
 
                 //PASTE
                 case WM_PASTE:
+                    pErrorCode = ErrorCodeNone;
+                    pErrorMessage = ErrorMessageNone;
                     //クリップボードの内容を取得してデータ長チェック
                     datastr = Convert.ToString(System.Windows.Forms.Clipboard.GetDataObject().GetData(DataFormats.Text));
                     // Convert.ToString turns a null result (no text on the clipboard) into an
@@ -216,6 +218,8 @@ namespace PriviBex
                             // Returning without calling base.WndProc drops the whole paste, so the
                             // box keeps its previous contents. For example, with MaxLength 4 a
                             // clipboard holding "ABCDE" pastes nothing.
+                            pErrorCode = ErrorCode01;
+                            pErrorMessage = ErrorMessage01;
                             m.Result = IntPtr.Zero;
                             return;
                         }
@@ -226,6 +230,8 @@ namespace PriviBex
                             // Same drop as above: one character outside the allowed set, as in
                             // "AB-1", rejects the whole paste instead of filtering that character
                             // out.
+                            pErrorCode = ErrorCode02;
+                            pErrorMessage = ErrorMessage02;
                             m.Result = IntPtr.Zero;
                             return;
                         }
