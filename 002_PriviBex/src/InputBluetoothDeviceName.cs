@@ -216,7 +216,14 @@ namespace PriviBex
                         m.Result = System.IntPtr.Zero;
                         return; //< 処理中断
                     }
-                    str = Microsoft.VisualBasic.Strings.StrConv(str, Microsoft.VisualBasic.VbStrConv.Narrow, 0);
+                    try
+                    {
+                        str = Microsoft.VisualBasic.Strings.StrConv(str, Microsoft.VisualBasic.VbStrConv.Narrow, 0);
+                    }
+                    catch (ArgumentException)
+                    {
+                        // The text already holds only permitted ASCII characters, so it is used as is.
+                    }
                     // The converted text replaces the clipboard contents, so the base paste below
                     // inserts it. The clipboard still holds this converted text afterwards.
                     System.Windows.Forms.Clipboard.SetDataObject(str);
