@@ -129,6 +129,7 @@ namespace PriviBex
 
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
             // サイズが変更されるたびに詰め幅の再設定を行う。
             SetPadding(this.textPadding);
         }
