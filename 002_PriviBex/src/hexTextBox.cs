@@ -253,6 +253,8 @@ namespace PriviBex
 
                 //PASTE
                 case WM_PASTE:
+                    pErrorCode = ErrorCodeNone;
+                    pErrorMessage = ErrorMessageNone;
                     //クリップボードの内容を取得してデータ長チェック
                     datastr = Convert.ToString(System.Windows.Forms.Clipboard.GetDataObject().GetData(DataFormats.Text));
                     // A clipboard with no text gives null, which Convert.ToString turns into an
@@ -265,6 +267,8 @@ namespace PriviBex
                             // Dropping the message skips the paste entirely. Only the pasted
                             // string's length counts against MaxLength, not the text already in
                             // the box.
+                            pErrorCode = ErrorCode01;
+                            pErrorMessage = ErrorMessage01;
                             m.Result = IntPtr.Zero;
                             return;
                         }
@@ -274,6 +278,8 @@ namespace PriviBex
                         {
                             // One character that is not hex, or a space when PermitSpace is false,
                             // rejects the whole paste.
+                            pErrorCode = ErrorCode02;
+                            pErrorMessage = ErrorMessage02;
                             m.Result = IntPtr.Zero;
                             return;
                         }
