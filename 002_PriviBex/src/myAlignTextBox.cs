@@ -125,6 +125,7 @@ namespace PriviBex
 
         protected override void OnResize(EventArgs e)
 		{
+			base.OnResize( e );
 			SetAlignment( p_myAlignType );
 		}
 		protected override void OnPaint( PaintEventArgs pe )
