@@ -128,6 +128,8 @@ namespace PriviBex
 
             if (m.Msg == WM_PASTE)
             {
+                pErrorCode = ErrorCodeNone;
+                pErrorMessage = ErrorMessageNone;
                 IDataObject iData = Clipboard.GetDataObject();
                 // Convert.ToString turns a null result into an empty string, so a clipboard with
                 // no text skips both checks and reaches the base handler unchanged.
@@ -142,11 +144,15 @@ namespace PriviBex
                     {
                         // Returning without calling base.WndProc discards the paste message, so
                         // the box keeps its text.
+                        pErrorCode = ErrorCode01;
+                        pErrorMessage = ErrorMessage01;
                         m.Result = IntPtr.Zero;
                         return;
                     }
                     if (!checkDataIsNumeric(clipboardData))
                     {
+                        pErrorCode = ErrorCode02;
+                        pErrorMessage = ErrorMessage02;
                         m.Result = IntPtr.Zero;
                         return;
                     }
