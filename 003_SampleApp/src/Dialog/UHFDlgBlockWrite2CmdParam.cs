@@ -209,7 +209,7 @@ namespace SampleApp.Dialog
             //'初期値
             Rb_MemBank10.Enabled = false;
 
-            MemBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_TID;
+            MemBank = (int)UTRSDKV1PC.UHF_MemBank.UHF_MEMBANK_USER;
             WordPtr = 0;
             WordCount = 1;
             WriteDataBinary = "";
@@ -231,9 +231,9 @@ namespace SampleApp.Dialog
         private int maxlength;
         private void Txt_WriteData_TextChanged(object sender, EventArgs e)
         {
-            maxlength = (int)Nud_WordCount.Value * 2;
+            maxlength = (int)Nud_WordCount.Value * 4;
 
-            if (Txt_WriteData.TextLength > maxlength)
+            if (Txt_WriteData.Text.Replace(" ", "").Length > maxlength)
             {
                 Lblcmt_WriteDataTitlel.ForeColor = Color.Red;
             }
@@ -248,10 +248,10 @@ namespace SampleApp.Dialog
 
         private void Nud_WordCount_ValueChanged(object sender, EventArgs e)
         {
-            maxlength = (int)Nud_WordCount.Value * 2;
+            maxlength = (int)Nud_WordCount.Value * 4;
             Lblcmt_WriteDataTitlel.Text = "(MAX " + (Nud_WordCount.Value * 2).ToString() + "byte)";
 
-            if (Txt_WriteData.TextLength > maxlength)
+            if (Txt_WriteData.Text.Replace(" ", "").Length > maxlength)
             {
                 Lblcmt_WriteDataTitlel.ForeColor = Color.Red;
             }
