@@ -234,7 +234,7 @@ namespace SampleApp.Dialog
 
             Rb_MemBank10.Enabled = false;
 
-            this.MemBank = 2;
+            this.MemBank = 3;
             this.WordPtr = 0;
             this.WordCount = 1;
             this.WriteDataBinary = "";   //ダイアログ初期値
@@ -263,7 +263,7 @@ namespace SampleApp.Dialog
 
             //**************************************************
             //設定データ数がブロックライト最大数を超えているかチェック
-            if (this.Txt_WriteData.TextLength > maxlength)
+            if (this.Txt_WriteData.Text.Replace(" ", "").Length > maxlength * 2)
             {
                 //書き込みデータが最大許容数を超えていれば赤マーク表示
                 this.Lblcmt_WriteDataTitlel.ForeColor = System.Drawing.Color.Red;
@@ -287,7 +287,7 @@ namespace SampleApp.Dialog
 
             //**************************************************
             //設定データ数(文字数)がブロックライト最大数を超えているかチェック
-            if (this.Txt_WriteData.TextLength > maxlength)
+            if (this.Txt_WriteData.Text.Replace(" ", "").Length > maxlength * 2)
             {
                 //書き込みデータが最大許容数を超えていれば赤マーク表示
                 this.Lblcmt_WriteDataTitlel.ForeColor = System.Drawing.Color.Red;
