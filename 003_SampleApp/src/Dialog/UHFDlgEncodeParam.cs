@@ -728,8 +728,8 @@ namespace SampleApp.Dialog
 
 		private void Txt_EPCWriteData_TextChanged(object sender, System.EventArgs e)
 		{
-			epcmaxlength = (int)Nud_EPCWordCount.Value * 2;
-			if (Txt_EPCWriteData.TextLength > (epcmaxlength)) 
+			epcmaxlength = (int)Nud_EPCWordCount.Value * 4;
+			if (Txt_EPCWriteData.Text.Replace(" ", "").Length > (epcmaxlength)) 
 			{ 
 				Lbl_EPCWriteDataTitle.ForeColor = System.Drawing.Color.Red; 
 			}
@@ -743,9 +743,9 @@ namespace SampleApp.Dialog
 		private void Nud_EPCWordCount_ValueChanged(object sender, System.EventArgs e)
 		{
 			
-			epcmaxlength = (int)Nud_EPCWordCount.Value * 2;
+			epcmaxlength = (int)Nud_EPCWordCount.Value * 4;
 			Lbl_EPCWriteDataTitle.Text = "(MAX " + (Nud_EPCWordCount.Value * 2).ToString() + "byte)";
-			if (Txt_EPCWriteData.TextLength > ( epcmaxlength))
+			if (Txt_EPCWriteData.Text.Replace(" ", "").Length > ( epcmaxlength))
 			{
 				Lbl_EPCWriteDataTitle.ForeColor = System.Drawing.Color.Red; 
 			}
@@ -771,8 +771,8 @@ namespace SampleApp.Dialog
 
 		private void Txt_UserWriteData_TextChanged(object sender, System.EventArgs e)
 		{
-			usermaxlength = (int)Nud_UserWordCount.Value * 2;
-			if (Txt_UserWriteData.TextLength > (usermaxlength)) 
+			usermaxlength = (int)Nud_UserWordCount.Value * 4;
+			if (Txt_UserWriteData.Text.Replace(" ", "").Length > (usermaxlength)) 
 			{ 
 				Lbl_UserWriteDataTitle.ForeColor = System.Drawing.Color.Red; 
 			}
@@ -786,9 +786,9 @@ namespace SampleApp.Dialog
 		private void Nud_UserWordCount_ValueChanged(object sender, System.EventArgs e)
 		{
 			
-            usermaxlength = (int)Nud_UserWordCount.Value * 2;
+            usermaxlength = (int)Nud_UserWordCount.Value * 4;
 			Lbl_UserWriteDataTitle.Text = "(MAX " + (Nud_UserWordCount.Value * 2).ToString() + "byte)";
-			if (Txt_UserWriteData.TextLength > (usermaxlength))
+			if (Txt_UserWriteData.Text.Replace(" ", "").Length > (usermaxlength))
 			{
 				Lbl_UserWriteDataTitle.ForeColor = System.Drawing.Color.Red; 
 			}
@@ -1296,6 +1296,7 @@ namespace SampleApp.Dialog
 			this.Txt_EPCWriteData.Size = new System.Drawing.Size(333, 19);
 			this.Txt_EPCWriteData.TabIndex = 118;
 			this.Txt_EPCWriteData.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.Txt_EPCWriteData_DoubleClick);
+			this.Txt_EPCWriteData.TextChanged += new System.EventHandler(this.Txt_EPCWriteData_TextChanged);
 			// 
 			// Lbl_EPCWriteDataTitle
 			// 
@@ -1380,6 +1381,7 @@ namespace SampleApp.Dialog
 			this.Txt_UserWriteData.Size = new System.Drawing.Size(333, 19);
 			this.Txt_UserWriteData.TabIndex = 124;
 			this.Txt_UserWriteData.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.Txt_UserWriteData_DoubleClick);
+			this.Txt_UserWriteData.TextChanged += new System.EventHandler(this.Txt_UserWriteData_TextChanged);
 			// 
 			// Lbl_UserWriteDataTitle
 			// 
