@@ -34,7 +34,7 @@ namespace SampleApp.Dialog
             this.TitlePanelText         = "UHF_Killコマンド";
 
             this.Lbl_PasswordTitle.Text = "Killパスワード：";
-            this.Lblcmt_PasswordTitle.Text = "Killパスワード：";
+            this.Lblcmt_PasswordTitle.Text = "（バイナリデータ）";
 
             this.Bt_OK.Text             = "OK";
             this.Bt_Cancel.Text         = "CANCEL";
