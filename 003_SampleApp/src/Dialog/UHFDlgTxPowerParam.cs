@@ -253,7 +253,12 @@ namespace SampleApp.Dialog
             // 
             this.Nud_LBT_Time.Location = new System.Drawing.Point(241, 160);
             this.Nud_LBT_Time.Maximum = new decimal(new int[] {
-            65535,
+            40000,
+            0,
+            0,
+            0});
+            this.Nud_LBT_Time.Minimum = new decimal(new int[] {
+            10,
             0,
             0,
             0});
