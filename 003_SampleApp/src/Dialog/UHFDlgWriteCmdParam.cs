@@ -188,7 +188,7 @@ namespace SampleApp.Dialog
             this.Rb_MemBank10.Enabled = false;          // 10:TID は選択できないようにdisableに。
 
             // 表示項目初期化
-            this.MemBank = 2;
+            this.MemBank = 3;
             this.WordPtr = 0;
             this.WriteDataBinary = "";
         }               // [InitializeDialog()] END
@@ -239,7 +239,7 @@ namespace SampleApp.Dialog
         {
             this.Lbl_WriteDataByteCount.Text = Convert.ToString(System.Text.Encoding.GetEncoding(932).GetByteCount(Txt_WriteData.Text));
 
-            if (Txt_WriteData.TextLength > maxlength)
+            if (Txt_WriteData.Text.Replace(" ", "").Length > maxlength * 2)
             {
                 this.Lblcmt_WriteDataTitlel.ForeColor = System.Drawing.Color.Red;
             }
@@ -397,6 +397,7 @@ namespace SampleApp.Dialog
             // 
             // Nud_WordPtr
             // 
+            this.Nud_WordPtr.Hexadecimal = true;
             this.Nud_WordPtr.Location = new System.Drawing.Point(186, 69);
             this.Nud_WordPtr.Maximum = new decimal(new int[] {
             255,
