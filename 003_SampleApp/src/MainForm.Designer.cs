@@ -146,7 +146,7 @@ namespace SampleApp
             this.ItmClear2});
 			this.contextList.Name = "contextList";
 			this.contextList.Size = new System.Drawing.Size(187, 28);
-			this.contextList.Click += new System.EventHandler(this.ItmClear_Click);
+			this.ItmClear2.Click += new System.EventHandler(this.ItmClear_Click);
 			// 
 			// ItmClear2
 			// 
