@@ -303,14 +303,14 @@ namespace SampleApp
                             {
                                 lock (lockobj)
                                 {
-                                    this.Invoke(AddLogDel, new object[] { dlog.Log });
+                                    this.BeginInvoke(AddLogDel, new object[] { dlog.Log });
                                 }
                             }
                             else
                             {
                                 lock (lockobj)
                                 {
-                                    this.Invoke(AddDataToListDel, new object[] { dlog.EPC, dlog.RSSI, dlog.UserData, dlog.TID });
+                                    this.BeginInvoke(AddDataToListDel, new object[] { dlog.EPC, dlog.RSSI, dlog.UserData, dlog.TID });
                                 }
                             }
                         }
