@@ -867,17 +867,18 @@ namespace SampleApp
             ShowResult("GetActionMode", actionMode);
             
             // ダイアログ作成
-            ActionModeDialog dialog = new ActionModeDialog(scanMode, actionModeOption);
-            
-            if (dialog.ShowDialog() == DialogResult.OK)
+            using (ActionModeDialog dialog = new ActionModeDialog(scanMode, actionModeOption))
             {
-                actionMode = m_ctrl.SetActionMode(dialog.ScanMode, dialog.Option, dialog.WriteFLASH);
-                ShowResult("SetActionMode", actionMode);
-                if ((RFID_Result)actionMode == RFID_Result.OK)
-                {    // 引き継ぎ用パラメータ保存
-                    m_lastScanMode = dialog.ScanMode;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    actionMode = m_ctrl.SetActionMode(dialog.ScanMode, dialog.Option, dialog.WriteFLASH);
+                    ShowResult("SetActionMode", actionMode);
+                    if ((RFID_Result)actionMode == RFID_Result.OK)
+                    {    // 引き継ぎ用パラメータ保存
+                        m_lastScanMode = dialog.ScanMode;
+                    }
+                    MenuEnableSetting();
                 }
-                MenuEnableSetting();
             }
         }
 
