@@ -1311,6 +1311,7 @@ namespace SampleApp.Dialog
 			// 
 			// Nud_EPCWordPtr
 			// 
+			this.Nud_EPCWordPtr.Hexadecimal = true;
 			this.Nud_EPCWordPtr.Location = new System.Drawing.Point(175, 22);
 			this.Nud_EPCWordPtr.Maximum = new decimal(new int[] {
             255,
@@ -1396,6 +1397,7 @@ namespace SampleApp.Dialog
 			// 
 			// Nud_UserWordPtr
 			// 
+			this.Nud_UserWordPtr.Hexadecimal = true;
 			this.Nud_UserWordPtr.Location = new System.Drawing.Point(175, 22);
 			this.Nud_UserWordPtr.Maximum = new decimal(new int[] {
             255,

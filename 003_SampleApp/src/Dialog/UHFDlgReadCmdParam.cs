@@ -305,6 +305,7 @@ namespace SampleApp.Dialog
             // 
             // Nud_WordPtr
             // 
+            this.Nud_WordPtr.Hexadecimal = true;
             this.Nud_WordPtr.Location = new System.Drawing.Point(181, 69);
             this.Nud_WordPtr.Maximum = new decimal(new int[] {
             255,
