@@ -535,13 +535,14 @@ namespace SampleApp
             rc = m_ctrl.ReadFLASH((byte)tempAddr, out tempReadVal);
 
             //数値入力ダイアログによる設定の入力
-            NumberInputDialog dlg = new NumberInputDialog("アドレス", tempAddr, "設定値", tempReadVal, "FLASH設定値の書き込み(1バイトアクセス)");
-
-            //ダイアログ表示
-            if (dlg.ShowDialog() == DialogResult.OK)
+            using (NumberInputDialog dlg = new NumberInputDialog("アドレス", tempAddr, "設定値", tempReadVal, "FLASH設定値の書き込み(1バイトアクセス)"))
             {
-                rc = m_ctrl.WriteFLASH((byte)dlg.SettedValue, (byte)dlg.SettedValue2);
-                ShowResult("FLASH設定値の書き込み(1バイトアクセス)", rc);
+                //ダイアログ表示
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    rc = m_ctrl.WriteFLASH((byte)dlg.SettedValue, (byte)dlg.SettedValue2);
+                    ShowResult("FLASH設定値の書き込み(1バイトアクセス)", rc);
+                }
             }
         }
 
