@@ -165,7 +165,7 @@ namespace SampleApp.Dialog
             this.TitlePanelText = "UHF_BlockEraseコマンド";
 
             this.Rb_MemBank10.Enabled = false;
-            this.MemBank = (int)UHF_MemBank.UHF_MEMBANK_TID;
+            this.MemBank = (int)UHF_MemBank.UHF_MEMBANK_USER;
             
             this.WordPtr = 0;
             this.WordCount = 1;
