@@ -237,7 +237,14 @@ namespace PriviBex
                         }
 
                         //半角に変換
-                        datastr = Strings.StrConv(datastr, VbStrConv.Narrow, 0);
+                        try
+                        {
+                            datastr = Strings.StrConv(datastr, VbStrConv.Narrow, 0);
+                        }
+                        catch (ArgumentException)
+                        {
+                            // The text already holds only permitted ASCII characters, so it is used as is.
+                        }
 
                         // The converted text replaces the clipboard contents, because base.WndProc
                         // lets the native control read the clipboard itself and paste that string.

@@ -192,6 +192,8 @@ namespace PriviBex
             // unchanged.
             if (m.Msg == InputBluetoothDeviceName.WM_PASTE)
             {
+                pErrorCode = InputBluetoothDeviceName.ErrorCodeNone;
+                pErrorMessage = InputBluetoothDeviceName.ErrorMessageNone;
                 // Convert.ToString turns a null result, such as when the clipboard holds no text,
                 // into an empty string, so the checks below are skipped and the base paste runs as
                 // usual.
@@ -206,6 +208,8 @@ namespace PriviBex
                     {
                         // Returning before base.WndProc means the text box never performs the
                         // paste, so its current text stays as it was.
+                        pErrorCode = InputBluetoothDeviceName.ErrorCode01;
+                        pErrorMessage = InputBluetoothDeviceName.ErrorMessage01;
                         m.Result = System.IntPtr.Zero;
                         return; //< 処理中断
                     }
@@ -213,6 +217,8 @@ namespace PriviBex
                     // so every character must already be in the permitted ASCII set.
                     if (!checkDataIsPermitChar(str))
                     {
+                        pErrorCode = InputBluetoothDeviceName.ErrorCode02;
+                        pErrorMessage = InputBluetoothDeviceName.ErrorMessage02;
                         m.Result = System.IntPtr.Zero;
                         return; //< 処理中断
                     }

@@ -141,6 +141,8 @@ namespace PriviBex
 
                 //PASTE
                 case WM_PASTE:
+                    pErrorCode = ErrorCodeNone;
+                    pErrorMessage = ErrorMessageNone;
                     //クリップボードの内容を取得してデータ長チェック
                     datastr = Convert.ToString(System.Windows.Forms.Clipboard.GetDataObject().GetData(DataFormats.Text));
                     // A clipboard with no text gives null, and Convert.ToString turns that into an
@@ -152,6 +154,8 @@ namespace PriviBex
                         {
                             // Skipping base.WndProc drops the paste, and the box keeps its
                             // previous text.
+                            pErrorCode = ErrorCode01;
+                            pErrorMessage = ErrorMessage01;
                             m.Result = IntPtr.Zero;
                             return;
                         }
@@ -161,12 +165,21 @@ namespace PriviBex
                         {
                             // One character outside 0x20–0x7D, such as a tab or a line break,
                             // rejects the whole paste.
+                            pErrorCode = ErrorCode02;
+                            pErrorMessage = ErrorMessage02;
                             m.Result = IntPtr.Zero;
                             return;
                         }
 
                         //半角に変換
-                        datastr = Strings.StrConv(datastr, VbStrConv.Narrow, 0);
+                        try
+                        {
+                            datastr = Strings.StrConv(datastr, VbStrConv.Narrow, 0);
+                        }
+                        catch (ArgumentException)
+                        {
+                            // The text already holds only permitted ASCII characters, so it is used as is.
+                        }
 
                         // The base control pastes from the clipboard, so the converted text is put
                         // there before base.WndProc runs; it stays on the clipboard afterwards.

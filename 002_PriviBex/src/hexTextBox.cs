@@ -285,7 +285,14 @@ namespace PriviBex
                         }
 
                         //半角に変換
-                        datastr = Strings.StrConv(datastr, VbStrConv.Narrow, 0);
+                        try
+                        {
+                            datastr = Strings.StrConv(datastr, VbStrConv.Narrow, 0);
+                        }
+                        catch (ArgumentException)
+                        {
+                            // The text already holds only permitted ASCII characters, so it is used as is.
+                        }
                         // Upper-casing makes pasted a–f match what the KeyPress handler produces
                         // for typed ones; for example, "1a 2f" is pasted as "1A 2F".
                         datastr = datastr.ToUpper();

@@ -159,7 +159,14 @@ namespace PriviBex
                     // char.IsDigit accepts any Unicode decimal digit, including full-width ones
                     // such as "１２３", and this narrowing turns them into "123". The converted text
                     // replaces the clipboard contents and stays there after the paste.
-                    clipboardData  = Microsoft.VisualBasic.Strings.StrConv(clipboardData, Microsoft.VisualBasic.VbStrConv.Narrow, 0);
+                    try
+                    {
+                        clipboardData = Microsoft.VisualBasic.Strings.StrConv(clipboardData, Microsoft.VisualBasic.VbStrConv.Narrow, 0);
+                    }
+                    catch (ArgumentException)
+                    {
+                        // Outside East Asian locales there is no narrowing, so the digits are used as copied.
+                    }
                     Clipboard.SetDataObject(clipboardData);
                 }
             }
