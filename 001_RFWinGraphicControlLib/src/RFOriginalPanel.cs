@@ -159,7 +159,7 @@ namespace RF_WinGraphicControlLib
         /// </summary>
         [Description("パネル上テキストのグラデーション表示有無を設定します。"),
         Category("オリジナルプロパティ"),
-        DefaultValue("false")]
+        DefaultValue(false)]
         public bool GradationText
         {
             get
@@ -180,7 +180,7 @@ namespace RF_WinGraphicControlLib
         /// </summary>
         [Description("パネル上のグラデーション逆向きに行います。"),
         Category("オリジナルプロパティ"),
-        DefaultValue("false")]
+        DefaultValue(false)]
         public bool ReverseGradation
         {
             get
@@ -201,7 +201,7 @@ namespace RF_WinGraphicControlLib
         /// </summary>
         [Description("パネル上のグラデーション表示有無を設定します。"),
         Category("オリジナルプロパティ"),
-        DefaultValue("true")]
+        DefaultValue(true)]
         public bool ActiveGradation
         {
             get
@@ -300,6 +300,7 @@ namespace RF_WinGraphicControlLib
                 brush = new LinearGradientBrush(rect, Color.White, this.BackColor, LinearGradientMode.ForwardDiagonal);
             }
             g.FillRectangle(brush, rect);
+            brush.Dispose();
 
 
             //パネル描画範囲の大きさ縮小
@@ -310,11 +311,11 @@ namespace RF_WinGraphicControlLib
             rect.Inflate(1, 1);
             // Same outline arithmetic as the line control: rect becomes (0,0,W-1,H-1), the white
             // outline uses (-1,-1,W+1,H+1), and the BackColor one uses (-2,-2,W+3,H+3).
-            g.DrawRectangle(new Pen(Color.White, 1), rect);
+            using (Pen whitePen = new Pen(Color.White, 1)) g.DrawRectangle(whitePen, rect);
 
             //パネルの周囲線をパネルの色で描画
             rect.Inflate(1, 1);
-            g.DrawRectangle(new Pen(this.BackColor, 1), rect);
+            using (Pen backPen = new Pen(this.BackColor, 1)) g.DrawRectangle(backPen, rect);
 
             
             //グラデーションの有無で描画方法分岐
@@ -409,7 +410,7 @@ namespace RF_WinGraphicControlLib
                 panelTitleTextLocation.X,
                 panelTitleTextLocation.Y);
 
-            // Only the text brush is disposed here, after DrawString has used it. The Graphics
+            // The text brush is disposed here, after DrawString has used it. The Graphics
             // belongs to the paint event: transparent children paint through it after this returns.
             brush.Dispose();
         }
