@@ -40,6 +40,11 @@ namespace App.Tests
             Assert.Empty(app.Log);
             Assert.Equal(0, app.List("lvwData").Items.Count);
             Assert.Equal(0, app.List("lvwCountRssi").Items.Count);
+            app.Click("btnInventory");
+            app.Pump(() => app.List("lvwData").Items.Count == 3);
+            app.List("lvwData").ContextMenuStrip.Items["ItmClear2"].PerformClick();
+            Assert.Empty(app.Log);
+            Assert.Equal(0, app.List("lvwData").Items.Count);
         }
 
         [Fact]

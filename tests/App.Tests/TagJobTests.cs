@@ -53,6 +53,15 @@ namespace App.Tests
             app.WaitLog("[Cmd] UHF_Read NACK");
             app.Settle();
             Assert.DoesNotContain(app.Log, l => l.Contains("MemBankData"));
+            app.AnswerOK("UHFDlgWriteCmdParam", f =>
+            {
+                AppHarness.Check(f, "Rb_MemBank11");
+                AppHarness.Find<NumericUpDown>(f, "Nud_WordPtr").Text = "C";
+                AppHarness.Find<TextBox>(f, "Txt_WriteData").Text = "BEEF";
+            });
+            app.Click("ItmUHF_Write");
+            app.WaitLog("[Cmd] UHF_Write OK");
+            Assert.Equal(new byte[] { 0xBE, 0xEF }, app.Reader.Tags[0].Banks[3].Skip(24).Take(2).ToArray());
         }
 
         void Write(int bank, int ptr, string data)
@@ -141,6 +150,7 @@ namespace App.Tests
         [Fact]
         public void BlockWriteAndBlockWrite2WriteTheirWords()
         {
+            var marks = new System.Collections.Generic.List<System.Drawing.Color>();
             foreach (string cmd in new[] { "BlockWrite", "BlockWrite2" })
             {
                 app.AnswerOK("UHFDlg" + cmd + "CmdParam", f =>
@@ -149,21 +159,29 @@ namespace App.Tests
                     AppHarness.Set(f, "Nud_WordPtr", cmd == "BlockWrite" ? 4 : 6);
                     AppHarness.Set(f, "Nud_WordCount", 2);
                     AppHarness.Find<TextBox>(f, "Txt_WriteData").Text = "CAFEBABE";
+                    marks.Add(AppHarness.Find<Label>(f, "Lblcmt_WriteDataTitlel").ForeColor);
                 });
                 app.Click("ItmUHF_" + cmd);
                 app.WaitLog("[Cmd] UHF_" + cmd + " OK");
             }
             Assert.Equal(new byte[] { 0xCA, 0xFE, 0xBA, 0xBE, 0xCA, 0xFE, 0xBA, 0xBE }, app.Reader.Tags[0].Banks[3].Skip(8).Take(8).ToArray());
+            Assert.Equal(new[] { System.Drawing.Color.Navy, System.Drawing.Color.Navy }, marks);
         }
 
         [Fact]
         public void EncodeChangesTheEpcSeenByTheNextInventory()
         {
+            string marks = null;
             app.AnswerOK("UHFDlgEncodeParam", f =>
             {
                 AppHarness.Set(f, "Nud_EPCWordPtr", 2);
                 AppHarness.Find<TextBox>(f, "Txt_EPCWriteData").Text = "ABCD1234";
                 AppHarness.Set(f, "Nud_EPCWordCount", 2);
+                Label mark = AppHarness.Find<Label>(f, "Lbl_EPCWriteDataTitle");
+                marks = mark.ForeColor.Name;
+                AppHarness.Find<TextBox>(f, "Txt_EPCWriteData").Text = "ABCD12345678";
+                marks += "," + mark.ForeColor.Name;
+                AppHarness.Find<TextBox>(f, "Txt_EPCWriteData").Text = "ABCD1234";
             });
             app.Click("ItmUHF_Encode");
             app.WaitLog("[Cmd] UHF_Encode OK");
@@ -171,6 +189,7 @@ namespace App.Tests
             ListView data = app.List("lvwData");
             app.Pump(() => data.Items.Count == 3);
             Assert.Equal("ABCD123400005010203040", data.Items.Cast<ListViewItem>().Select(r => r.Text).OrderBy(t => t).First().Substring(0, 22));
+            Assert.Equal("Navy,Red", marks);
         }
 
         [Fact]
