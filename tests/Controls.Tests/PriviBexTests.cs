@@ -107,6 +107,12 @@ namespace Controls.Tests
                 align.TextPadding = new Padding(4);
                 Assert.True(raised);
                 Assert.Equal(new Padding(4), align.TextPadding);
+                int resized = 0;
+                align.Resize += (s, e) => resized++;
+                my.Resize += (s, e) => resized++;
+                align.Width += 10;
+                my.Width += 10;
+                Assert.Equal(2, resized);
                 char c;
                 Assert.False(Type(my, '\r', out c));
                 Assert.True(Type(my, 'x', out c));
