@@ -6,7 +6,7 @@ using Xunit;
 
 namespace App.Tests
 {
-    // ファイルメニューとリーダライタ制御コマンド、モードボタン(J1-J12, J14, J23, J35, J37)
+    // ファイルメニューとリーダライタ制御コマンド、モードボタン
     public class ControlJobTests : IDisposable
     {
         readonly AppHarness app = new AppHarness();

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace App.Tests
 {
-    // リーダライタ設定コマンド: 読んだパラメータをダイアログに出し、変えた値を書き戻す(J13, J15-J22, J24)
+    // リーダライタ設定コマンド: 読んだパラメータをダイアログに出し、変えた値を書き戻す
     public class ParamJobTests : IDisposable
     {
         const byte Antenna = 0x10, EPC = 0x11, Frequency = 0x12, RFTAGCom = 0x13, TxPower = 0x14, Select = 0x15, ExpandSelect = 0x16, Inventory = 0x17;

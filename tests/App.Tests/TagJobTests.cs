@@ -5,7 +5,7 @@ using Xunit;
 
 namespace App.Tests
 {
-    // タグ通信コマンド: リーダ代替のタグに届き、その答えが画面に出る(J25-J34, J36, J38)
+    // タグ通信コマンド: リーダ代替のタグに届き、その答えが画面に出る
     public class TagJobTests : IDisposable
     {
         readonly AppHarness app = new AppHarness();
