@@ -16,7 +16,7 @@ namespace SampleApp.Dialog
             this.Rb_CommandParam = new RadioButton();
             this.Rb_AutoParam = new RadioButton();
             this.Rb_FlashParam = new RadioButton();
-            this.Lbl_WriteDataByteCountSubTitle_7 = new TabControl();
+            this.Tab_Select = new TabControl();
             this.Bt_OK = new Button();
             this.Bt_Cancel = new Button();
             this.SuspendLayout();
@@ -34,11 +34,11 @@ namespace SampleApp.Dialog
             this.Rb_FlashParam.Text = "FLASHデータ";
             this.Gb_SetMode_Setting.Controls.AddRange(new Control[] { this.Rb_CommandParam, this.Rb_AutoParam, this.Rb_FlashParam });
             // 
-            // Lbl_WriteDataByteCountSubTitle_7 (セレクト1～7のタブ)
+            // Tab_Select (セレクト1～7のタブ)
             // 
-            this.Lbl_WriteDataByteCountSubTitle_7.Location = new Point(10, 53);
-            this.Lbl_WriteDataByteCountSubTitle_7.Size = new Size(638, 330);
-            this.Lbl_WriteDataByteCountSubTitle_7.Name = "Lbl_WriteDataByteCountSubTitle_7";
+            this.Tab_Select.Location = new Point(10, 53);
+            this.Tab_Select.Size = new Size(638, 330);
+            this.Tab_Select.Name = "Tab_Select";
             this.InitializeTab(1, out this.tabPage1, out this.Lbl_TargetTitle, out this.Gb_Target_1,
                 out this.Rb_Target000_1, out this.Rb_Target001_1, out this.Rb_Target010_1, out this.Rb_Target011_1, out this.Rb_Target100_1,
                 out this.Lbl_ActionTitle_1, out this.Gb_Action_1, out this.Bt_Action_1,
@@ -102,7 +102,7 @@ namespace SampleApp.Dialog
                 out this.Lbl_TruncateTitle_7, out this.Gb_Truncate_7, out this.Rb_Truncate_Disable_7, out this.Rb_Truncate_Enable_7,
                 out this.Lbl_S_MaskAddTitle_7, out this.Nud_S_MaskAdd_7, out this.Lbl_MaskLengthTitle_7, out this.Nud_MaskLength_7, out this.Lblcmt_MaskLengthTitle_7,
                 out this.Lbl_MaskDataTitle_7, out this.Txt_MaskData_7, out this.Lblcmt_MaskDataTitle_7, out this.Lbl_MaskDataByteCount_7, out this.rfOriginalLabel46);
-            this.Lbl_WriteDataByteCountSubTitle_7.TabPages.AddRange(new TabPage[] {
+            this.Tab_Select.TabPages.AddRange(new TabPage[] {
                 this.tabPage1, this.tabPage2, this.tabPage3, this.tabPage4, this.tabPage5, this.tabPage6, this.tabPage7 });
             // セレクト1の入力に応じた表示
             this.Rb_MemBank00_1.CheckedChanged += new System.EventHandler(this.Rb_MemBank00_CheckedChanged);
@@ -126,7 +126,7 @@ namespace SampleApp.Dialog
             this.Panel_Client.Dock = DockStyle.Fill;
             this.Panel_Client.Name = "Panel_Client";
             this.Panel_Client.TitleTextArrangeType = RFOriginalPanel.TextArrangeType.Location;
-            this.Panel_Client.Controls.AddRange(new Control[] { this.Gb_SetMode_Setting, this.Lbl_WriteDataByteCountSubTitle_7, this.Bt_OK, this.Bt_Cancel });
+            this.Panel_Client.Controls.AddRange(new Control[] { this.Gb_SetMode_Setting, this.Tab_Select, this.Bt_OK, this.Bt_Cancel });
             // 
             // UHFDlgExpandSelectParam
             // 

@@ -20,7 +20,7 @@ namespace SampleApp.Dialog
         private System.Windows.Forms.RadioButton Rb_FlashParam;
         private System.Windows.Forms.RadioButton Rb_AutoParam;
         private System.Windows.Forms.RadioButton Rb_CommandParam;
-        private System.Windows.Forms.TabControl Lbl_WriteDataByteCountSubTitle_7;
+        private System.Windows.Forms.TabControl Tab_Select;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.Label Lblcmt_MaskLengthTitle_1;
         private System.Windows.Forms.Label Lblcmt_MaskDataTitle_1;
