@@ -231,7 +231,7 @@ namespace SampleApp
                 m_portDialog.Dispose();
             }
 
-            lock ((object)lockobj)
+            lock (lockobj)
             {
                 try
                 {

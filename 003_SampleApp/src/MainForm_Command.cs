@@ -720,7 +720,7 @@ namespace SampleApp
                         dlg.CtrlDATA = ParamInfo;
 
                         // OKボタンが押されたら
-                        if (dlg.ShowDialog((IWin32Window)this) == DialogResult.OK)
+                        if (dlg.ShowDialog(this) == DialogResult.OK)
                         {
                             int antnum = 0;
                             if (dlg.CtrlDATA.Ant1_en) { antnum = 1; }
@@ -939,7 +939,7 @@ namespace SampleApp
 
 
                         // OKボタンが押されたら
-                        if (Form.ShowDialog((IWin32Window)this) == DialogResult.OK)
+                        if (Form.ShowDialog(this) == DialogResult.OK)
                         {
                             selectOpt.MemBank   = (UHF_MemBank) ((byte)Form.CtrlDATA.MemBank);
                             selectOpt.Action    = (UHF_Action)  ((byte)Form.CtrlDATA.Action);

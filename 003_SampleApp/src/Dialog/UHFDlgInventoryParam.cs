@@ -61,11 +61,11 @@ namespace SampleApp.Dialog
             Q                       = 3 ;
             Qmin                    = 1 ;
             Qmax                    = 7 ;
-            InventoryTarget         = (int)0x00 ;
+            InventoryTarget         = 0x00 ;
             Rb_SelectUse.Checked    = true;
             Rb_QAutoUse.Checked     = true;
-            MemBank                 = (int)0x02 ;
-            WordPtr                 = (int)0x00 ;
+            MemBank                 = 0x02 ;
+            WordPtr                 = 0x00 ;
             WordCount               = 0x00 ;
             ckb_TIDRead.Checked     = false ;
             Rb_CommandParam.Checked = true ;
